@@ -1,0 +1,180 @@
+using System;
+using System.Collections.Generic;
+
+using Excel = Microsoft.Office.Interop.Excel;
+
+namespace Syvetix.DorteLio.IO
+{
+  public class TableFileXLReader2 : TableFileReader2
+  {
+    Excel.ApplicationClass app;
+    Excel.Worksheet workSheet;
+    Excel.Workbook workBook;
+    int xlColStart;
+    int xlRowStart;
+    List<string> headers;
+    int xlLastRow;
+    int xlNumRows;
+
+    public override List<string> Headers
+    {
+      get
+      {
+        return headers;
+      }
+    }
+
+    public override int Length
+    {
+      get
+      {
+        return xlNumRows;
+      }
+    }
+
+    public override int Position
+    {
+      get
+      {
+        return xlLastRow;
+      }
+    }
+
+    public override Dictionary<string, string> ReadLine()
+    {
+      if (workBook == null)
+        throw new Exception("Attempt to read from a closed reader.");
+      Dictionary<string, string> ret = new Dictionary<string, string>();
+      // Position is -1 until the first read, then the sheet row just read.
+      if (xlLastRow == -1)
+        xlLastRow = xlRowStart;
+      else
+        ++xlLastRow;
+      for (int i = 0; i < headers.Count; ++i)
+      {
+        int col = xlColStart + i;
+        Excel.Range rr = (Excel.Range)workSheet.Cells[xlLastRow, col];
+        string val = rr.Text as string;
+        if (val == null || val == string.Empty)
+          continue;
+        // Add throws if two headers share a name and both cells in the row hold text.
+        ret.Add(headers[i], val);
+      }
+      // A row with every header column empty is treated as the end of the data.
+      if (ret.Count == 0)
+        return null;
+      return ret;
+    }
+
+    /**
+		 * @param filename the path to the file
+		 */
+    public TableFileXLReader2(string filename)
+    {
+      xlLastRow = -1;
+      xlNumRows = 10;
+      if (app == null)
+        app = new Excel.ApplicationClass();
+
+      workBook = app.Workbooks.Open(filename, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, false, 1, 0);
+      workSheet = workBook.ActiveSheet as Excel.Worksheet;
+
+      // find the first non blank cell at the top of the worksheet
+      int row;
+      // Only rows one to nine are searched, and a row counts as the header row when column A or
+      // column C holds a value.
+      for (row = 1; row < 10; ++row)
+      {
+        object col_a_given_xlrow = ((Excel.Range)(workSheet.Cells[row, 1])).Value2;
+        object col_c_given_xlrow = ((Excel.Range)(workSheet.Cells[row, 3])).Value2;
+        string value_ = null;
+        string valueC_ = null;
+        if (col_a_given_xlrow != null)
+          value_ = col_a_given_xlrow.ToString();
+        if (col_c_given_xlrow != null)
+          valueC_ = col_c_given_xlrow.ToString();
+        if ((value_ != null && value_.Length > 0) || (valueC_ != null && valueC_ != string.Empty))
+          break;
+      }
+      // The loop reaching ten means no header row was found in the first nine rows.
+      if (row == 10)
+        throw new UserFriendlyException(GeneralProperties.GlobalThemeInfo.CompanyName + " was unable to find the top row of information in your Excel worksheet.  Please make sure that all information is entered on the first worksheet of your excel file and is on the far left.");
+
+      xlRowStart = row + 1;
+      headers = new List<string>();
+      xlColStart = -1;
+      int blankCount = 0;
+      // Scanning stops at the third blank header cell after the first header, or at column 99;
+      // blank cells before the first header are skipped.
+      for (int col = 1; col <= 99; ++col)
+      {
+        object cell = ((Excel.Range)workSheet.Cells[row, col]).Value2;
+        string val = null;
+        // Only string cells count as headers, so a numeric header cell is treated as blank.
+        if (cell != null)
+          val = cell as string;
+        if (val == null || val == string.Empty)
+        {
+          if (headers.Count == 0)
+            continue;
+          ++blankCount;
+          if (blankCount == 3)
+            break;
+        }
+        if (xlColStart == -1)
+          xlColStart = col;
+        headers.Add(val);
+      }
+
+      // Length is counted as the first row whose cell in the first header column is empty, capped
+      // at 250000. For headers on row 2 and data in rows 3 to 7, xlNumRows ends at 8.
+      xlNumRows = xlRowStart;
+      while (xlNumRows < 250000)
+      {
+        object val = ((Excel.Range)workSheet.Cells[xlNumRows, xlColStart]).Value2;
+        if (val == null)
+          break;
+        if (((string)val.ToString()).Trim() == string.Empty)
+          break;
+        ++xlNumRows;
+      }
+    }
+
+    public override void Close()
+    {
+      CloseFiles();
+    }
+
+    /// <summary>
+    /// The workbook is closed without saving before Excel is quit; errors are ignored so both steps
+    /// always run.
+    /// </summary>
+    private void CloseFiles()
+    {
+      if (workBook != null)
+      {
+        try
+        {
+          workBook.Close(false, null, null);
+        }
+        catch { }
+      }
+      if (app != null)
+      {
+        try
+        {
+          app.Quit();
+        }
+        catch { }
+      }
+      workBook = null;
+      app = null;
+    }
+
+    public override void Dispose()
+    {
+      CloseFiles();
+    }
+
+  }
+}
