@@ -48,11 +48,11 @@ namespace Syvetix.com.syvetix.www {
         /// attached the result is dropped, including any error.
         /// </summary>
         private void OnSSNVBatchCompletedCountOperationCompleted(object arg) {
-            if ((this.cx != null)) {
+            if ((this.SSNVBatchCompletedCountCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Results are handed over unread, so a fault or cancellation only surfaces when
                 // the handler reads Result. The args type checks Error before exposing Result.
-                this.cx(this, new SSNVBatchCompletedCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SSNVBatchCompletedCountCompleted(this, new SSNVBatchCompletedCountCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -92,11 +92,11 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnSSNVCancelBatchOperationCompleted(object arg) {
-            if ((this.cy != null)) {
+            if ((this.SSNVCancelBatchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // Void operations report completion with plain AsyncCompletedEventArgs, which
                 // carries only the error, cancelled flag and user state.
-                this.cy(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SSNVCancelBatchCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -148,11 +148,11 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnSubmitSSNVBatchOperationCompleted(object arg) {
-            if ((this.cz != null)) {
+            if ((this.SubmitSSNVBatchCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The handler receives the raw results array. The int inside it is only read when
                 // the handler asks for Result.
-                this.cz(this, new SubmitSSNVBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SubmitSSNVBatchCompleted(this, new SubmitSSNVBatchCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -210,11 +210,11 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnProcessBriefTypicaEmployeeBatch1OperationCompleted(object arg) {
-            if ((this.da != null)) {
+            if ((this.ProcessBriefTypicaEmployeeBatch1Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
                 // The raw results are passed on, so both the returned array and the out string can
                 // be read from the event args.
-                this.da(this, new ProcessBriefTypicaEmployeeBatch1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ProcessBriefTypicaEmployeeBatch1Completed(this, new ProcessBriefTypicaEmployeeBatch1CompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -263,9 +263,9 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnCreateSSNVInvoiceOperationCompleted(object arg) {
-            if ((this.db != null)) {
+            if ((this.CreateSSNVInvoiceCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.db(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.CreateSSNVInvoiceCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -336,9 +336,9 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnLogProVoyeur2OperationCompleted(object arg) {
-            if ((this.dc != null)) {
+            if ((this.LogProVoyeur2Completed != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dc(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogProVoyeur2Completed(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -387,9 +387,9 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnLogCalculateOperationCompleted(object arg) {
-            if ((this.dd != null)) {
+            if ((this.LogCalculateCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dd(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.LogCalculateCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -431,9 +431,9 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnGetProRegistrationInfoOperationCompleted(object arg) {
-            if ((this.de != null)) {
+            if ((this.GetProRegistrationInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.de(this, new GetProRegistrationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetProRegistrationInfoCompleted(this, new GetProRegistrationInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -478,9 +478,9 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnOfferLTInfoOperationCompleted(object arg) {
-            if ((this.df != null)) {
+            if ((this.OfferLTInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.df(this, new OfferLTInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.OfferLTInfoCompleted(this, new OfferLTInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -540,9 +540,9 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnReportLTInfoOperationCompleted(object arg) {
-            if ((this.dg != null)) {
+            if ((this.ReportLTInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dg(this, new ReportLTInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.ReportLTInfoCompleted(this, new ReportLTInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -585,9 +585,9 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnGetSpecialInfoOperationCompleted(object arg) {
-            if ((this.dh != null)) {
+            if ((this.GetSpecialInfoCompleted != null)) {
                 System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dh(this, new GetSpecialInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.GetSpecialInfoCompleted(this, new GetSpecialInfoCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

@@ -8,55 +8,6 @@ namespace Syvetix.com.syvetix.www {
     
     public partial class GSService : System.Web.Services.Protocols.SoapHttpClientProtocol {
         
-        public event SSNVCancelBatchCompletedEventHandler SSNVCancelBatchCompleted;
-        
-        public event SubmitSSNVBatchCompletedEventHandler SubmitSSNVBatchCompleted;
-        
-        public event ProcessBriefTypicaEmployeeBatch1CompletedEventHandler ProcessBriefTypicaEmployeeBatch1Completed;
-        
-        public event CreateSSNVInvoiceCompletedEventHandler CreateSSNVInvoiceCompleted;
-        
-        public event LogProVoyeur2CompletedEventHandler LogProVoyeur2Completed;
-        
-        public event LogCalculateCompletedEventHandler LogCalculateCompleted;
-        
-        public event GetProRegistrationInfoCompletedEventHandler GetProRegistrationInfoCompleted;
-        
-        public event OfferLTInfoCompletedEventHandler OfferLTInfoCompleted;
-        
-        public event ReportLTInfoCompletedEventHandler ReportLTInfoCompleted;
-        
-        public event GetSpecialInfoCompletedEventHandler GetSpecialInfoCompleted;
-        
-        public event GetWSGarnishmentRegistrationInfoCompletedEventHandler GetWSGarnishmentRegistrationInfoCompleted;
-        
-        public event GarnishmentSetupCompletedEventHandler GarnishmentSetupCompleted;
-        
-        public event SetGarnishmentsCompletedEventHandler SetGarnishmentsCompleted;
-        
-        public event SetGarnishmentFeesCompletedEventHandler SetGarnishmentFeesCompleted;
-        
-        public event GetWSSolHistRegistrationInfoCompletedEventHandler GetWSSolHistRegistrationInfoCompleted;
-        
-        public event GetAllBriefLocalCodesCompletedEventHandler GetAllBriefLocalCodesCompleted;
-        
-        public event AllowGSLBetaRegistrationCompletedEventHandler AllowGSLBetaRegistrationCompleted;
-        
-        public event GetGSLocalTaxCodeRowCompletedEventHandler GetGSLocalTaxCodeRowCompleted;
-        
-        public event GetGSLocalTaxTableRowsCompletedEventHandler GetGSLocalTaxTableRowsCompleted;
-        
-        public event RequestPermissionLocalUpdateCheckCompletedEventHandler RequestPermissionLocalUpdateCheckCompleted;
-        
-        public event GetWSGltRegistrationInfo2CompletedEventHandler GetWSGltRegistrationInfo2Completed;
-        
-        public event GetWSGltRegistrationInfoCompletedEventHandler GetWSGltRegistrationInfoCompleted;
-        
-        public event TKOLocalAbbrCompletedEventHandler TKOLocalAbbrCompleted;
-        
-        public event TestConnectionCompletedEventHandler TestConnectionCompleted;
-        
-        public event SubmitMegaVoyeurCompletedEventHandler SubmitMegaVoyeurCompleted;
         
         [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.syvetix.com/webservices/gsservice/ThrowException", RequestNamespace="http://www.syvetix.com/webservices/gsservice/", ResponseNamespace="http://www.syvetix.com/webservices/gsservice/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
         [return: System.Xml.Serialization.XmlElementAttribute("ThrowExceptionResult")]
@@ -395,5 +346,95 @@ namespace Syvetix.com.syvetix.www {
                 this.GetCanadaAuthorizationCompleted(this, new GetCanadaAuthorizationCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
-    }
+            private System.Threading.SendOrPostCallback GetCanadaSchemasOperationCompleted;
+        
+        public event GetCanadaSchemasCompletedEventHandler GetCanadaSchemasCompleted;
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.syvetix.com/webservices/gsservice/GetCanadaSchemas", RequestNamespace="http://www.syvetix.com/webservices/gsservice/", ResponseNamespace="http://www.syvetix.com/webservices/gsservice/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlArrayAttribute("GetCanadaSchemasResult")]
+        [return: System.Xml.Serialization.XmlArrayItemAttribute(DataType="base64Binary")]
+        public byte[][] GetCanadaSchemas(string key, System.DateTime lastmodified) {
+            object[] results = this.Invoke("GetCanadaSchemas", new object[] {
+                        key,
+                        lastmodified});
+            return ((byte[][])(results[0]));
+        }
+        
+        public System.IAsyncResult BeginGetCanadaSchemas(string key, System.DateTime lastmodified, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetCanadaSchemas", new object[] {
+                        key,
+                        lastmodified}, callback, asyncState);
+        }
+        
+        public byte[][] EndGetCanadaSchemas(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((byte[][])(results[0]));
+        }
+        
+        public void GetCanadaSchemasAsync(string key, System.DateTime lastmodified) {
+            this.GetCanadaSchemasAsync(key, lastmodified, null);
+        }
+        
+        public void GetCanadaSchemasAsync(string key, System.DateTime lastmodified, object userState) {
+            if ((this.GetCanadaSchemasOperationCompleted == null)) {
+                this.GetCanadaSchemasOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetCanadaSchemasOperationCompleted);
+            }
+            this.InvokeAsync("GetCanadaSchemas", new object[] {
+                        key,
+                        lastmodified}, this.GetCanadaSchemasOperationCompleted, userState);
+        }
+        
+        private void OnGetCanadaSchemasOperationCompleted(object arg) {
+            if ((this.GetCanadaSchemasCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetCanadaSchemasCompleted(this, new GetCanadaSchemasCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }
+        
+        private System.Threading.SendOrPostCallback GetSqlUpdatesOperationCompleted;
+        
+        public event GetSqlUpdatesCompletedEventHandler GetSqlUpdatesCompleted;
+        
+        [System.Web.Services.Protocols.SoapDocumentMethodAttribute("http://www.syvetix.com/webservices/gsservice/GetSqlUpdates", RequestNamespace="http://www.syvetix.com/webservices/gsservice/", ResponseNamespace="http://www.syvetix.com/webservices/gsservice/", Use=System.Web.Services.Description.SoapBindingUse.Literal, ParameterStyle=System.Web.Services.Protocols.SoapParameterStyle.Wrapped)]
+        [return: System.Xml.Serialization.XmlArrayAttribute("GetSqlUpdatesResult")]
+        public SqlUpdate[] GetSqlUpdates(string key, string product, int lastUpdateID) {
+            object[] results = this.Invoke("GetSqlUpdates", new object[] {
+                        key,
+                        product,
+                        lastUpdateID});
+            return ((SqlUpdate[])(results[0]));
+        }
+        
+        public System.IAsyncResult BeginGetSqlUpdates(string key, string product, int lastUpdateID, System.AsyncCallback callback, object asyncState) {
+            return this.BeginInvoke("GetSqlUpdates", new object[] {
+                        key,
+                        product,
+                        lastUpdateID}, callback, asyncState);
+        }
+        
+        public SqlUpdate[] EndGetSqlUpdates(System.IAsyncResult asyncResult) {
+            object[] results = this.EndInvoke(asyncResult);
+            return ((SqlUpdate[])(results[0]));
+        }
+        
+        public void GetSqlUpdatesAsync(string key, string product, int lastUpdateID) {
+            this.GetSqlUpdatesAsync(key, product, lastUpdateID, null);
+        }
+        
+        public void GetSqlUpdatesAsync(string key, string product, int lastUpdateID, object userState) {
+            if ((this.GetSqlUpdatesOperationCompleted == null)) {
+                this.GetSqlUpdatesOperationCompleted = new System.Threading.SendOrPostCallback(this.OnGetSqlUpdatesOperationCompleted);
+            }
+            this.InvokeAsync("GetSqlUpdates", new object[] {
+                        key,
+                        product,
+                        lastUpdateID}, this.GetSqlUpdatesOperationCompleted, userState);
+        }
+        
+        private void OnGetSqlUpdatesOperationCompleted(object arg) {
+            if ((this.GetSqlUpdatesCompleted != null)) {
+                System.Web.Services.Protocols.InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
+                this.GetSqlUpdatesCompleted(this, new GetSqlUpdatesCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+            }
+        }    }
 }

@@ -442,9 +442,18 @@ namespace Syvetix.com.syvetix.www {
         /// <remarks/>
         public event GetSpecInfoCompletedEventHandler GetSpecInfoCompleted;
         
+        /// <summary>
+        /// Each event below follows the same C# rules. With no handler attached its field holds
+        /// null. A handler attached after a result has been raised does not receive that earlier
+        /// result, so attach handlers before starting the request.
+        /// </summary>
         /// <remarks/>
         public event GetAvailableSubmitterInfosCompletedEventHandler GetAvailableSubmitterInfosCompleted;
         
+        /// <summary>
+        /// Handlers on one event run in the order they were added. If one handler throws, the
+        /// handlers after it are not called for that result.
+        /// </summary>
         /// <remarks/>
         public event GetAgencyInfoFromSpecAndFormatCompletedEventHandler GetAgencyInfoFromSpecAndFormatCompleted;
         
@@ -475,12 +484,20 @@ namespace Syvetix.com.syvetix.www {
         /// <remarks/>
         public event GetUpdatedFileCompletedEventHandler GetUpdatedFileCompleted;
         
+        /// <summary>
+        /// GetFileInfos2Completed and GetFileInfosCompleted are separate events. A handler on one
+        /// is never called for the other, so code that uses both requests needs a handler on each.
+        /// </summary>
         /// <remarks/>
         public event GetFileInfos2CompletedEventHandler GetFileInfos2Completed;
         
         /// <remarks/>
         public event GetFileInfosCompletedEventHandler GetFileInfosCompleted;
         
+        /// <summary>
+        /// This event is separate from GetAvailableFormsCompleted. The same rule applies to every
+        /// other pair that differs only by a trailing 2.
+        /// </summary>
         /// <remarks/>
         public event GetAvailableForms2CompletedEventHandler GetAvailableForms2Completed;
 
@@ -517,6 +534,10 @@ namespace Syvetix.com.syvetix.www {
         /// <remarks/>
         public event GetTransFormsCompletedEventHandler GetTransFormsCompleted;
         
+        /// <summary>
+        /// The six upload events below are independent of each other. Attach a handler to the event
+        /// that matches the upload request actually made.
+        /// </summary>
         /// <remarks/>
         public event UploadFileCompletedEventHandler UploadFileCompleted;
         
@@ -565,6 +586,10 @@ namespace Syvetix.com.syvetix.www {
         /// <remarks/>
         public event GetFormRegistrationInfoCompletedEventHandler GetFormRegistrationInfoCompleted;
         
+        /// <summary>
+        /// This event is separate from GetFormRegistrationInfoCompleted. A handler on one does not
+        /// receive results from the other.
+        /// </summary>
         /// <remarks/>
         public event GetFormRegistrationInfo2CompletedEventHandler GetFormRegistrationInfo2Completed;
         
@@ -574,6 +599,10 @@ namespace Syvetix.com.syvetix.www {
         /// <remarks/>
         public event GetEmptyEFileInfoCompletedEventHandler GetEmptyEFileInfoCompleted;
         
+        /// <summary>
+        /// This event is separate from the other three StoreEFileSubmission events. Each result is
+        /// raised only on the event whose name matches its request.
+        /// </summary>
         /// <remarks/>
         public event StoreEFileSubmissionEncrypted2CompletedEventHandler StoreEFileSubmissionEncrypted2Completed;
         
@@ -616,6 +645,9 @@ namespace Syvetix.com.syvetix.www {
         /// <remarks/>
         public event DummyToGetURLinputCompletedEventHandler DummyToGetURLinputCompleted;
         
+        /// <summary>
+        /// DumnCompleted and DummyToGetURLinputCompleted are separate events.
+        /// </summary>
         /// <remarks/>
         public event DumnCompletedEventHandler DumnCompleted;
         
@@ -655,6 +687,11 @@ namespace Syvetix.com.syvetix.www {
         /// <remarks/>
         public event SSNVGetPlaceInLineCompletedEventHandler SSNVGetPlaceInLineCompleted;
         
+        /// <summary>
+        /// The proxy holds a reference to every attached handler, which keeps each subscriber alive
+        /// for as long as the proxy. Remove handlers with -= when a subscriber should be released
+        /// earlier.
+        /// </summary>
         /// <remarks/>
         public event SSNVBatchCompletedCountCompletedEventHandler SSNVBatchCompletedCountCompleted;
         

@@ -10,9 +10,9 @@ namespace Syvetix.com.syvetix.www {
     public partial class GSService : System.Web.Services.Protocols.SoapHttpClientProtocol {
 
         private void OnTKOLocalAbbrOperationCompleted(object arg) {
-            if ((this.dv != null)) {
+            if ((this.TKOLocalAbbrCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dv(this, new TKOLocalAbbrCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TKOLocalAbbrCompleted(this, new TKOLocalAbbrCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
 
@@ -43,9 +43,9 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnTestConnectionOperationCompleted(object arg) {
-            if ((this.dw != null)) {
+            if ((this.TestConnectionCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dw(this, new TestConnectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.TestConnectionCompleted(this, new TestConnectionCompletedEventArgs(invokeArgs.Results, invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         
@@ -77,9 +77,9 @@ namespace Syvetix.com.syvetix.www {
         }
         
         private void OnSubmitMegaVoyeurOperationCompleted(object arg) {
-            if ((this.dx != null)) {
+            if ((this.SubmitMegaVoyeurCompleted != null)) {
                 InvokeCompletedEventArgs invokeArgs = ((System.Web.Services.Protocols.InvokeCompletedEventArgs)(arg));
-                this.dx(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
+                this.SubmitMegaVoyeurCompleted(this, new System.ComponentModel.AsyncCompletedEventArgs(invokeArgs.Error, invokeArgs.Cancelled, invokeArgs.UserState));
             }
         }
         

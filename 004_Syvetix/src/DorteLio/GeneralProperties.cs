@@ -92,7 +92,7 @@ namespace Syvetix.DorteLio
                 }
                 catch (System.Exception e)
                 {
-                    Syvetix.Registration.Logger.WriteToLog(e, "Error while getting theme information.  Possibly no registry access.");
+                    Logger.WriteToLog(e, "Error while getting theme information.  Possibly no registry access.");
                     ti.ProductName = "Filing Center";
                     ti.SupportName = "Support";
                     ti.CompanyName = "";
@@ -228,7 +228,7 @@ namespace Syvetix.DorteLio
                     }
                     catch (System.Exception e)
                     {
-                        Registration.Logger.WriteToLog(e, "Could not get system information");
+                        Logger.WriteToLog(e, "Could not get system information");
                     }
                 }
                 return cachedMachineInformation;
@@ -277,7 +277,7 @@ namespace Syvetix.DorteLio
                 }
                 catch (Exception e)
                 {
-                    Registration.Logger.WriteToLog("Unable to find the Syvetix Updater.", e);
+                    Logger.WriteToLog("Unable to find the Syvetix Updater.", e);
                 }
                 return null;
             }
@@ -326,16 +326,16 @@ namespace Syvetix.DorteLio
             }
             catch (Exception e)
             {
-                Registration.Logger.WriteToLog("Error while running Updater.  Mode? " + mode.ToString() + ".  Updater Path was: " + SyvetixUpdaterPathAndFile + "; args were: " + args, e);
+                Logger.WriteToLog("Error while running Updater.  Mode? " + mode.ToString() + ".  Updater Path was: " + SyvetixUpdaterPathAndFile + "; args were: " + args, e);
             }
             // Runs even when the launch above failed.
             try
             {
-                Registration.Transmit.UpdateUpdater();
+                Transmit.UpdateUpdater();
             }
             catch (Exception e)
             {
-                Registration.Logger.WriteToLog("Error while attempting to update the updater.", e);
+                Logger.WriteToLog("Error while attempting to update the updater.", e);
             }
         }
         #endregion
@@ -358,21 +358,21 @@ namespace Syvetix.DorteLio
                 {
                     //fix to make exe's (like licensingtransfer.exe) work from outside the scope of registrying GSC
                     //ie using gsdatainstall, installed the exes, but until you log into gsc, you can't run these
-                    Registration.Logger.WriteToLog(z, "Error getting the GSCCorePath -- maybe the appliction startup?");
+                    Logger.WriteToLog(z, "Error getting the GSCCorePath -- maybe the appliction startup?");
                     try
                     {
                         if (System.Windows.Forms.Application.ExecutablePath.IndexOf("SyvetixCenter") != -1)
                         {
-                            Registration.Logger.WriteToLog("Using the startuppath for our GSCpath");
+                            Logger.WriteToLog("Using the startuppath for our GSCpath");
                             return System.Windows.Forms.Application.StartupPath;
                         }
                     }
                     catch (System.Exception e)
                     {
-                        Registration.Logger.WriteToLog("Error while trying to get GSCCorePath from the applciation startup.", e);
+                        Logger.WriteToLog("Error while trying to get GSCCorePath from the applciation startup.", e);
                     }
                 }
-                Registration.Logger.WriteToLog("Using null for our GSC core path");
+                Logger.WriteToLog("Using null for our GSC core path");
                 return null;
             }
         }
@@ -465,7 +465,7 @@ namespace Syvetix.DorteLio
                 }
                 catch (System.Exception e)
                 {
-                    Registration.Logger.WriteToLog(e, "Error getting FromsLite Path");
+                    Logger.WriteToLog(e, "Error getting FromsLite Path");
                     return null;
                 }
             }
@@ -546,7 +546,7 @@ namespace Syvetix.DorteLio
                 }
                 catch (System.Exception e)
                 {
-                    Registration.Logger.WriteToLog(e, "Error getting Mag.NET path");
+                    Logger.WriteToLog(e, "Error getting Mag.NET path");
                     return null;
                 }
             }
@@ -752,7 +752,7 @@ namespace Syvetix.DorteLio
                 }
                 catch (Exception e)
                 {
-                    Registration.Logger.WriteToLog("Unable to get Typica Working Directory: " + e.ToString());
+                    Logger.WriteToLog("Unable to get Typica Working Directory: " + e.ToString());
                 }
                 return null;
             }
@@ -771,7 +771,7 @@ namespace Syvetix.DorteLio
                 }
                 catch (Exception e)
                 {
-                    Registration.Logger.WriteToLog("Unable to get Typica Path: " + e.ToString());
+                    Logger.WriteToLog("Unable to get Typica Path: " + e.ToString());
                 }
                 return null;
             }
@@ -808,7 +808,7 @@ namespace Syvetix.DorteLio
                     if (registryKey == null)
                     {
                         //We can't do an update, because we can't find what packages need updating.
-                        Registration.Logger.WriteToLog("Updater could not find any accounting packages installed; package updates will not be downloaded.");
+                        Logger.WriteToLog("Updater could not find any accounting packages installed; package updates will not be downloaded.");
                     }
                     else
                     {

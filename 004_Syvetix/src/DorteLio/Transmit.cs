@@ -221,7 +221,7 @@ namespace Syvetix.DorteLio
 
             public com.syvetix.www.WSFileInfoRequest[] ToWSFileInfoRequests()
             {
-                com.syvetix.www.WSFileInfoRequest[] wsfirs = new Syvetix.DorteLio.com.syvetix.www.WSFileInfoRequest[al.Count];
+                com.syvetix.www.WSFileInfoRequest[] wsfirs = new Syvetix.com.syvetix.www.WSFileInfoRequest[al.Count];
                 for (int i = 0; i < al.Count; i++)
                 {
                     wsfirs[i] = new com.syvetix.www.WSFileInfoRequest();
@@ -583,7 +583,7 @@ namespace Syvetix.DorteLio
 						if(ex.Message.IndexOf("underlying connection") != -1)
 						{
 							Logger.WriteToLog(ex, "Trying to new up the webservice and retransmit.");
-							gs = new Syvetix.DorteLio.com.syvetix.www.GSService();
+							gs = new Syvetix.com.syvetix.www.GSService();
 							string status = gs.UploadPartialFile(Transmit.webkey, name, comp, companydir, qtrdir, comments, fname, chunk, 
 								zipped, (currpos != bytesAtOnce));
 							if(status != null && status.ToUpper().StartsWith("ERROR"))
@@ -840,7 +840,7 @@ namespace Syvetix.DorteLio
 			}
 		}
 
-		public ServerFileInfo(Syvetix.DorteLio.com.syvetix.www.SerFileInfo wsfi)
+		public ServerFileInfo(Syvetix.com.syvetix.www.SerFileInfo wsfi)
 		{
 			this.filename = wsfi.filename;
 			this.filedir = wsfi.filedir;
