@@ -5,7 +5,7 @@ using System.Windows.Forms;
 using System.IO;
 using Syvetix.WizardControl;
 using Syvetix.DorteLio;
-using Syvetix.CanadaT4Wizard.com.syvetix.www;
+using Syvetix.com.syvetix.www;
 
 namespace Syvetix.CanadaT4Wizard
 {

@@ -36,7 +36,7 @@ namespace Syvetix.CanadaT4Wizard
 		/// Filled by the create page from the web service's form list for Year; stays null if none
 		/// matches.
 		/// </summary>
-		public Syvetix.CanadaT4Wizard.com.syvetix.www.CanadaForm Form = null;
+		public Syvetix.com.syvetix.www.CanadaForm Form = null;
 
 		public T4State(){}
 	}

@@ -129,5 +129,5 @@ namespace Syvetix.Cosmos
 	/// this is metric, but it is a question of which view do you start out in... and what is the default view scale factor--
 	/// which i generally want to be a derivation of the scale factor of the printed document
 	/// </summary>
-	public enum ViewStyles{Stretched,Metrical,Pixel,Zoomed};
+	public enum ViewStyles{Stretched,Metrical,Pixel,Zoomed,FitToWindow};
 }

@@ -1112,12 +1112,12 @@ namespace Syvetix.Cosmos
 				x2 = pTemp2.X + xd / 2;
 				pTemp = new Point(x2, pTemp2.Y);
 			}
-			Point pTemp2 = new Point(pTemp.X, pTemp.Y);
+			Point pDraw = new Point(pTemp.X, pTemp.Y);
 
 			// Boxes more than 20 units tall have their text pushed down 10.
-			if(p.Y - pTemp.Y > 20) pTemp2.Y += 10;
+			if(p.Y - pTemp.Y > 20) pDraw.Y += 10;
 			SolidBrush sb  = new SolidBrush(System.Drawing.Color.Black);
-			grfx.DrawString(toprint,new Font(FontFamily.GenericSansSerif,9),sb,pTemp2);
+			grfx.DrawString(toprint,new Font(FontFamily.GenericSansSerif,9),sb,pDraw);
 			sb.Dispose();
 		}
 
