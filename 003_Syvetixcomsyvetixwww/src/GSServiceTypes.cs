@@ -691,18 +691,24 @@ namespace Syvetix.com.syvetix.www {
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.syvetix.com/webservices/gsservice/")]
     public enum GarnishmentType {
+        /// <remarks>The values are not known; XmlSerializer needs one.</remarks>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1433")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.syvetix.com/webservices/gsservice/")]
     public enum Frequency {
+        /// <remarks>The values are not known; XmlSerializer needs one.</remarks>
+        None,
     }
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Xml", "2.0.50727.1433")]
     [System.SerializableAttribute()]
     [System.Xml.Serialization.XmlTypeAttribute(Namespace="http://www.syvetix.com/webservices/gsservice/")]
     public enum SSAVerificationResults {
+        /// <remarks>The values are not known; XmlSerializer needs one.</remarks>
+        None,
     }
     
 }

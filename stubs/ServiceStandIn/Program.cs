@@ -1,0 +1,118 @@
+// Stand-in for the maker's GSService and MagNET web services, which cannot be reached here: a
+// console program listening on 127.0.0.1 that answers the SOAP 1.1 document/literal calls
+// the program makes, from the files in its data folder. The clients reach it through http_proxy.
+// The registration (licence) operations always refuse. It reads HTTP itself from a TcpListener,
+// since HttpListener matches requests by the host they name, and proxied requests name the
+// services' own hosts.
+// Usage: ServiceStandIn.exe [port] [datafolder]   (defaults: 8777, ServiceData beside the exe)
+using System;
+using System.Collections.Generic;
+using System.IO;
+using System.Linq;
+using System.Net;
+using System.Net.Sockets;
+using System.Text;
+using System.Xml.Linq;
+
+namespace ServiceStandIn
+{
+	public class Program
+	{
+		const string GS = "http://www.syvetix.com/webservices/gsservice/";
+		const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
+		static string data;
+
+		public static void Main(string[] args)
+		{
+			int port = args.Length > 0 ? int.Parse(args[0]) : 8777;
+			data = args.Length > 1 ? args[1] : Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServiceData");
+			TcpListener listener = new TcpListener(IPAddress.Loopback, port);
+			listener.Start();
+			Console.WriteLine("Service stand-in on 127.0.0.1:" + port + ", data " + data);
+			while (true)
+			{
+				using (TcpClient client = listener.AcceptTcpClient())
+				{
+					try { Answer(client.GetStream()); }
+					catch (Exception e) { Console.WriteLine(e); }
+				}
+			}
+		}
+
+		/// <summary>Reads one HTTP request (headers, then Content-Length bytes) and answers it.</summary>
+		static void Answer(NetworkStream stream)
+		{
+			Dictionary<string, string> headers = new Dictionary<string, string>(StringComparer.OrdinalIgnoreCase);
+			string line = ReadLine(stream);
+			while ((line = ReadLine(stream)).Length > 0)
+				headers[line.Substring(0, line.IndexOf(':'))] = line.Substring(line.IndexOf(':') + 1).Trim();
+			if (headers.ContainsKey("Expect"))
+				Send(stream, Encoding.ASCII.GetBytes("HTTP/1.1 100 Continue\r\n\r\n"));
+			byte[] body = new byte[int.Parse(headers["Content-Length"])];
+			for (int read = 0; read < body.Length; )
+				read += stream.Read(body, read, body.Length - read);
+
+			string action = (headers.ContainsKey("SOAPAction") ? headers["SOAPAction"] : "").Trim('"');
+			string op = action.Substring(action.LastIndexOf('/') + 1);
+			XNamespace x = action.Substring(0, action.Length - op.Length);
+			XElement call = XDocument.Load(new MemoryStream(body)).Root.Element(XName.Get("Body", Soap)).Elements().First();
+			Dictionary<string, string> p = call.Elements().ToDictionary(e => e.Name.LocalName, e => e.Value);
+			Console.WriteLine(op);
+			try
+			{
+				Reply(stream, 200, new XElement(x + (op + "Response"), Operation(op, p).Select(o => Qualify(o, x))));
+			}
+			catch (Exception e)
+			{
+				Reply(stream, 500, new XElement(XName.Get("Fault", Soap), new XElement("faultcode", "soap:Server"), new XElement("faultstring", e.Message)));
+			}
+		}
+
+		static string ReadLine(Stream s)
+		{
+			StringBuilder sb = new StringBuilder();
+			int c;
+			while ((c = s.ReadByte()) >= 0 && c != '\n')
+				if (c != '\r') sb.Append((char) c);
+			return sb.ToString();
+		}
+
+		static void Send(Stream s, byte[] b) { s.Write(b, 0, b.Length); }
+
+		/// <summary>Puts unqualified elements of an answer into the operation's namespace.</summary>
+		static object Qualify(object o, XNamespace x)
+		{
+			XElement e = o as XElement;
+			if (e == null) return o;
+			if (e.Name.Namespace == XNamespace.None) e.Name = x + e.Name.LocalName;
+			foreach (XElement c in e.Descendants())
+				if (c.Name.Namespace == XNamespace.None) c.Name = x + c.Name.LocalName;
+			return e;
+		}
+
+		static void Reply(Stream stream, int status, XElement content)
+		{
+			XDocument doc = new XDocument(new XElement(XName.Get("Envelope", Soap), new XAttribute(XNamespace.Xmlns + "soap", Soap), new XElement(XName.Get("Body", Soap), content)));
+			byte[] bytes = Encoding.UTF8.GetBytes(doc.ToString(SaveOptions.DisableFormatting));
+			Send(stream, Encoding.ASCII.GetBytes("HTTP/1.1 " + status + (status == 200 ? " OK" : " Internal Server Error") +
+				"\r\nContent-Type: text/xml; charset=utf-8\r\nContent-Length: " + bytes.Length + "\r\nConnection: close\r\n\r\n"));
+			Send(stream, bytes);
+		}
+
+		static XElement Result(string op, object content) { return new XElement(op + "Result", content); }
+
+		static object[] Operation(string op, Dictionary<string, string> p)
+		{
+			switch (op)
+			{
+				// Registration: the licence check, which this stand-in always refuses.
+				case "GetRegistrationInfo":
+					return new object[] { new XElement("error", "The registration key could not be verified by the registration service.") };
+				case "GetFormRegistrationInfo":
+					return new object[] { Result(op, null) };
+				default:
+					throw new Exception("The stand-in does not serve " + op + ".");
+			}
+		}
+	}
+}
