@@ -15,7 +15,7 @@ namespace Syvetix.WizardControl
 		private Label title = new Label();
 		private Label description = new Label();
 		private Panel content = new Panel();
-		private Panel navigation = new Panel();
+		private FlowLayoutPanel navigation = new FlowLayoutPanel();
 		private Button bBack = new Button(), bNext = new Button(), bFinish = new Button(), bQuit = new Button(), bHelp = new Button();
 		private WizardFactory factory;
 		private WizardPage current;
@@ -49,23 +49,22 @@ namespace Syvetix.WizardControl
 		public WizardControl()
 		{
 			heading.Dock = DockStyle.Top;
-			heading.Height = 56;
+			heading.Height = 50;
 			title.SetBounds(12, 8, 500, 20);
 			description.SetBounds(24, 30, 500, 20);
 			heading.Controls.Add(title);
 			heading.Controls.Add(description);
 			navigation.Dock = DockStyle.Bottom;
-			navigation.Height = 40;
+			navigation.Height = 36;
+			navigation.FlowDirection = FlowDirection.RightToLeft;
 			content.Dock = DockStyle.Fill;
-			content.AutoScroll = true;
-			Button[] buttons = { bHelp, bBack, bNext, bFinish, bQuit };
-			string[] names = { "Help", "Back", "Next", "Finish", "Quit" };
+			Button[] buttons = { bQuit, bFinish, bNext, bBack, bHelp };
+			string[] names = { "Quit", "Finish", "Next", "Back", "Help" };
 			for (int i = 0; i < buttons.Length; i++)
 			{
 				buttons[i].Name = "b" + names[i];
 				buttons[i].Text = names[i] == "Back" || names[i] == "Next" ? (names[i] == "Back" ? "< Back" : "Next >") : names[i];
 				buttons[i].Size = new Size(80, 24);
-				buttons[i].Anchor = AnchorStyles.Bottom | AnchorStyles.Right;
 				navigation.Controls.Add(buttons[i]);
 			}
 			bBack.Click += delegate { GoBack(); };
@@ -129,6 +128,12 @@ namespace Syvetix.WizardControl
 			page.State = factory.State;
 			page.Location = new Point(0, 0);
 			content.Controls.Add(page);
+			bBack.Enabled = taken.Count > 0;
+			bNext.Enabled = factory.NextPage(page) != null;
+			title.Text = page.WizTitle;
+			description.Text = page.WizDescription;
+			page.WizSetupPage(nd);
+
 			heading.BackColor = DefaultHeadingColor;
 			content.BackColor = DefaultContentColor;
 			navigation.BackColor = DefaultNavigationColor;
@@ -136,26 +141,15 @@ namespace Syvetix.WizardControl
 			title.ForeColor = DefaultTitleFontColor;
 			description.Font = DefaultDescriptionFont;
 			description.ForeColor = DefaultDescriptionFontColor;
-			title.Text = page.WizTitle;
-			description.Text = page.WizDescription;
 
 			WizardButton[] shown = page.DisplayButtons == null ? DefaultDisplayButtons : page.DisplayButtons;
-			int x = navigation.Width - 8;
 			foreach (Button b in new Button[] { bQuit, bFinish, bNext, bBack, bHelp })
 			{
 				WizardButton which = (WizardButton) Enum.Parse(typeof(WizardButton), b.Name.Substring(1));
 				b.Visible = Array.IndexOf(shown, which) >= 0 || (which == WizardButton.Help && HelpAvailable && HelpPath.Length > 0);
-				if (b.Visible)
-				{
-					x -= b.Width + 6;
-					b.Location = new Point(x, 8);
-					b.BackColor = DefaultButtonBackColor;
-					b.ForeColor = DefaultButtonTextColor;
-				}
+				b.BackColor = DefaultButtonBackColor;
+				b.ForeColor = DefaultButtonTextColor;
 			}
-			bBack.Enabled = taken.Count > 0;
-			bNext.Enabled = factory.NextPage(page) != null;
-			page.WizSetupPage(nd);
 		}
 	}
 }
