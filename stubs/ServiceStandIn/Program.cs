@@ -99,6 +99,10 @@ namespace ServiceStandIn
 			Send(stream, bytes);
 		}
 
+		static IEnumerable<XElement> CanadaForms() { return XDocument.Load(Path.Combine(data, "CanadaForms.xml")).Root.Elements(); }
+
+		static string Base64(string file) { return Convert.ToBase64String(File.ReadAllBytes(Path.Combine(data, file))); }
+
 		static XElement Result(string op, object content) { return new XElement(op + "Result", content); }
 
 		static object[] Operation(string op, Dictionary<string, string> p)
@@ -110,6 +114,13 @@ namespace ServiceStandIn
 					return new object[] { new XElement("error", "The registration key could not be verified by the registration service.") };
 				case "GetFormRegistrationInfo":
 					return new object[] { Result(op, null) };
+				// The Canada forms, from CanadaForms.xml: a list by name, a spec by id.
+				case "GetCanadaForms":
+					return CanadaForms().Where(f => (string) f.Attribute("FormName") == p["formname"])
+						.Select(f => Result(op, new object[] { new XElement("CanadaFormID", (string) f.Attribute("CanadaFormID")), new XElement("Year", (string) f.Attribute("Year")),
+							new XElement("FormName", (string) f.Attribute("FormName")), new XElement("MetaFileName", (string) f.Attribute("MetaFileName")) })).ToArray();
+				case "GetCanadaFormSpec":
+					return new object[] { Result(op, Base64(CanadaForms().Single(f => (string) f.Attribute("CanadaFormID") == p["canadaformid"]).Attribute("Spec").Value)) };
 				default:
 					throw new Exception("The stand-in does not serve " + op + ".");
 			}

@@ -208,7 +208,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 					MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation ));
 			else if ( !viewed )
 				return (DialogResult.Yes == MessageBox.Show("You have not yet viewed your T4s.  You must click 'View T4s' to view "
-					+ "the forms for editing and printing.  Are you sure you want to finish?", "Not Created", 
+					+ "the forms for editing and printing.  Are you sure you want to finish?", "Not Viewed", 
 					MessageBoxButtons.YesNo, MessageBoxIcon.Exclamation ));
 			else 
 				return true;
@@ -265,6 +265,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 						// outer handler.
 						if ( error.Message.IndexOf("You are only authorized") > -1)
 						{
+							lStatus.Text = "Completed with Errors";
 							lError.Text = error.Message;
 							return;
 						}

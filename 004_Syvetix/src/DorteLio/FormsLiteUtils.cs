@@ -51,6 +51,7 @@ namespace Syvetix.DorteLio
 				sfri.parentcompid   = int.Parse(parentcompid);
 				sfri.formregistrationid = int.Parse(formregid);
 				sfri.maxemps            = int.Parse(maxemps);
+				sfri.formtaxtype        = formtaxtype.TrimStart('0');
 
 			}
 			catch(System.Exception) 
@@ -72,6 +73,7 @@ namespace Syvetix.DorteLio
 				string theirid      = new String(UTF8Encoding.ASCII.GetChars(ba, offset + 24, 8));
 				sfri.parentcompid = int.Parse(parentcompid);
 				sfri.maxemps            = int.Parse(maxemps);
+				sfri.formtaxtype  = formtaxtype.TrimStart('0');
 				if(formtaxtype.EndsWith("W2")) 
 				{
 					sfri.formtaxtype = "W2";
@@ -84,6 +86,7 @@ namespace Syvetix.DorteLio
 				if(MathUtils.TryInt(theirid))
 				{
 					int x = int.Parse(theirid);
+					sfri.theirid = x.ToString();
 				}
 				else
 				{
