@@ -29,7 +29,7 @@ namespace Syvetix.CanadaT4Wizard
 			this.gsfFile = gsfFile;
 			this.sortMethod = sortMethod ?? "Last Name";
 			Text = "T4s - " + Path.GetFileName(gsfFile);
-			Size = new System.Drawing.Size(900, 700);
+			Size = new System.Drawing.Size(1080, 780);
 			ToolStrip bar = new ToolStrip();
 			bar.Items.Add("Print", null, delegate { Print(); }).Name = "Print";
 			bar.Items.Add("Save", null, delegate { Save(); }).Name = "Save";

@@ -18,7 +18,6 @@ namespace ServiceStandIn
 {
 	public class Program
 	{
-		const string GS = "http://www.syvetix.com/webservices/gsservice/";
 		const string Soap = "http://schemas.xmlsoap.org/soap/envelope/";
 		static string data;
 
@@ -54,8 +53,8 @@ namespace ServiceStandIn
 
 			string action = (headers.ContainsKey("SOAPAction") ? headers["SOAPAction"] : "").Trim('"');
 			string op = action.Substring(action.LastIndexOf('/') + 1);
-			XNamespace x = action.Substring(0, action.Length - op.Length);
 			XElement call = XDocument.Load(new MemoryStream(body)).Root.Element(XName.Get("Body", Soap)).Elements().First();
+			XNamespace x = call.Name.Namespace;
 			Dictionary<string, string> p = call.Elements().ToDictionary(e => e.Name.LocalName, e => e.Value);
 			Console.WriteLine(op);
 			try
@@ -121,6 +120,10 @@ namespace ServiceStandIn
 							new XElement("FormName", (string) f.Attribute("FormName")), new XElement("MetaFileName", (string) f.Attribute("MetaFileName")) })).ToArray();
 				case "GetCanadaFormSpec":
 					return new object[] { Result(op, Base64(CanadaForms().Single(f => (string) f.Attribute("CanadaFormID") == p["canadaformid"]).Attribute("Spec").Value)) };
+				// MagNET: a form image from MetaFiles; none for a name it lacks.
+				case "GetFormMetaFile":
+					string image = Path.Combine("MetaFiles", Path.GetFileName(p["name"]));
+					return new object[] { Result(op, File.Exists(Path.Combine(data, image)) ? Base64(image) : null) };
 				default:
 					throw new Exception("The stand-in does not serve " + op + ".");
 			}

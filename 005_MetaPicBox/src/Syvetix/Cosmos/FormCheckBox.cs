@@ -116,6 +116,14 @@ internal class FormCheckBox : CheckBox,IFormBox {
 		public string Mapped {
 			get {return mapped;}
 		}
+		/// <summary>
+		/// "X", "1", or a value starting with T or Y in any case ("T", "True", "yes") checks the
+		/// box, on screen and in print; any other string leaves it clear.
+		/// </summary>
+		public static bool IsCheckedValue(string s) {
+			return s == "X" || s == "1" || s.ToUpper().StartsWith("T") || s.ToUpper().StartsWith("Y");
+		}
+
 		public void SetValue(object o) {
 			bool set = false;
 			if (o==null) {
@@ -125,10 +133,7 @@ internal class FormCheckBox : CheckBox,IFormBox {
 			if (o is string) {
 				
 				string s = (string)o;
-				// Only "T", "True", "X" and "1" check the box. Any other string, including "true",
-				// unchecks it.
-				if (s=="T" || s=="True" || s=="X" || s=="1") set=true;
-				else set = false;
+				set = IsCheckedValue(s);
 			}
 			else {
 				// Any non-string, non-bool value throws InvalidCastException.

@@ -59,9 +59,8 @@ namespace Syvetix.Cosmos
 					bi.val = bi.defval;
 
 			}
-			if (bi.stripchars != null) {
-				// Strips every character listed, so "-" turns "12-34" into "1234". If val is still
-				// null here, this throws.
+			if (bi.stripchars != null && bi.val != null) {
+				// Strips every character listed, so "-" turns "12-34" into "1234".
 				foreach (char c in bi.stripchars)
 					bi.val = bi.val.Replace(c.ToString(),"");
 			}
@@ -165,11 +164,10 @@ namespace Syvetix.Cosmos
 		}
 
 		public void Recalculate(Hashtable factorhash, Hashtable unusedfactors, string groupvar) {
-			try {
-				// On any failure the value is left unchanged and the error is discarded.
-				decimal dec = FormBoxUtils.RecalculateFormBox(this,factorhash,unusedfactors,groupvar);
-				SetValue(dec.ToString());
-			}catch (Exception e) {e.ToString();}
+			// On a failure the value is left unchanged and the error goes to the caller, which
+			// marks the box.
+			decimal dec = FormBoxUtils.RecalculateFormBox(this,factorhash,unusedfactors,groupvar);
+			SetValue(dec.ToString());
 		}
 
 		public Control AsControl {

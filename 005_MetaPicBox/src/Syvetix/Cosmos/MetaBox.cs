@@ -421,7 +421,7 @@ namespace Syvetix.Cosmos
 					{
 						// A failing equation gets an error but still takes part in the change
 						// count, so the loop can end with errors in place.
-						ifb.SetError(ifb.FName + " could not be calculated on load because. (" + e.Message + ")");
+						ifb.SetError(ifb.FName + " could not be calculated on load because (" + e.Message + ")");
 					}
 					string newval = (string) ifb.GetValue();
 					// Values are compared as strings, so a recalculation that yields the same text
@@ -531,6 +531,9 @@ namespace Syvetix.Cosmos
 			{
 				ifb = ftc.GetNext();
 				((Control)ifb).TextChanged -= new EventHandler(SomethingChanged);
+				((Control)ifb).TextChanged -= new EventHandler(MappedChanged);
+				((Control)ifb).TextChanged -= new EventHandler(OnFactorChange);
+				((Control)ifb).Leave -= new EventHandler(OnFormatLeft);
 				((FormTextBox)ifb).InitFormTextBox(bi, common, origsize,pb.Size, GlobalReadOnly);
 			}
 			else if (bi.type == "Check")
@@ -538,6 +541,7 @@ namespace Syvetix.Cosmos
 
 				ifb = fcc.GetNext();
 				((FormCheckBox)ifb).CheckedChanged -= new EventHandler(SomethingChanged);
+				((FormCheckBox)ifb).CheckedChanged -= new EventHandler(MappedChanged);
 				((FormCheckBox)ifb).InitFormCheckBox(bi, common, origsize,pb.Size, GlobalReadOnly);
 				isCheckBox = true;
 			}
@@ -555,6 +559,7 @@ namespace Syvetix.Cosmos
 			{
 				((Control)ifb).TextChanged += new EventHandler(SomethingChanged);
 			}
+			ifb.NewValueSet -= new NewValueSetDelegate(SomeValueChanged);
 			ifb.NewValueSet += new NewValueSetDelegate(SomeValueChanged);
 			// Boxes sharing the same Mapped key are grouped in comboxes so MappedChanged can copy
 			// a value across the group.
@@ -610,6 +615,9 @@ namespace Syvetix.Cosmos
 			// and box "Line7" give "F1~Line7".
 			UnusedFactors[groupvar + "~" + ifb.Name] = ifb.GetValue();
 
+			ifb.AsControl.MouseWheel  -= new System.Windows.Forms.MouseEventHandler( OnBoxWheel );
+			ifb.AsControl.MouseEnter -= new EventHandler(MouseIn);
+			ifb.AsControl.MouseLeave -= new EventHandler(MouseOut);
 			ifb.AsControl.MouseWheel  += new System.Windows.Forms.MouseEventHandler( OnBoxWheel );
 			ifb.AsControl.MouseEnter += new EventHandler(MouseIn);
 			ifb.AsControl.MouseLeave += new EventHandler(MouseOut);
@@ -935,6 +943,7 @@ namespace Syvetix.Cosmos
 				new Margins(25,25,25,50);
 
 			this.prndoc.PrintController = new PrintControllerWithStatusDialog(new StandardPrintController(),"Rendering Form");
+			this.prndoc.PrintPage -= new PrintPageEventHandler(this.OnPrintPage);
 			this.prndoc.PrintPage += new PrintPageEventHandler(this.OnPrintPage);
 			try{prndoc.Print();} 
 			catch (Exception ex){
@@ -1039,10 +1048,8 @@ namespace Syvetix.Cosmos
 				if (toprint != null)
 				{
 
-					// A check box prints "X" only when its value starts with T or Y, in any case.
-					// Any other value prints nothing.
-					if(toprint.ToUpper().StartsWith("T") ||
-						toprint.ToUpper().StartsWith("Y"))
+					// A check box prints "X" when the value checks it on screen too.
+					if(FormCheckBox.IsCheckedValue(toprint))
 					{
 						toprint = "X";
 					}
