@@ -36,7 +36,7 @@ namespace AxSHDocVw
 
 	public class AxWebBrowser : UserControl, ISupportInitialize
 	{
-		private TextBox view = new TextBox();
+		private RichTextBox view = new RichTextBox();
 		private string text = "";
 		private string location = "";
 
@@ -44,9 +44,8 @@ namespace AxSHDocVw
 
 		public AxWebBrowser()
 		{
-			view.Multiline = true;
 			view.ReadOnly = true;
-			view.ScrollBars = ScrollBars.Vertical;
+			view.BackColor = Color.White;
 			view.Dock = DockStyle.Fill;
 			Controls.Add(view);
 		}
@@ -70,7 +69,7 @@ namespace AxSHDocVw
 			else
 				html = File.ReadAllText(url.StartsWith("file:", StringComparison.OrdinalIgnoreCase) ? new Uri(url).LocalPath : url.Replace('\\', Path.DirectorySeparatorChar));
 			location = url;
-			html = Regex.Replace(html, @"<(script|style)[^>]*>.*?</\1\s*>", "", RegexOptions.Singleline | RegexOptions.IgnoreCase);
+			html = Regex.Replace(html, @"<(script|style|title)[^>]*>.*?</\1\s*>", "", RegexOptions.Singleline | RegexOptions.IgnoreCase);
 			html = Regex.Replace(html, @"<(br|/p|/tr|/h\d|/div|/li|/table)\b[^>]*>", "\r\n", RegexOptions.IgnoreCase);
 			html = Regex.Replace(html, @"</t[dh]\s*>", "\t", RegexOptions.IgnoreCase);
 			text = System.Net.WebUtility.HtmlDecode(Regex.Replace(Regex.Replace(html, "<[^>]*>", ""), @"[ \t]*\r?\n\s*", "\r\n")).Trim();

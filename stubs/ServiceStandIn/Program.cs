@@ -102,7 +102,8 @@ namespace ServiceStandIn
 
 		static string Base64(string file) { return Convert.ToBase64String(File.ReadAllBytes(Path.Combine(data, file))); }
 
-		static XElement Result(string op, object content) { return new XElement(op + "Result", content); }
+		/// <summary>The operation's result element; none for null, which the client reads as null.</summary>
+		static XElement Result(string op, object content) { return content == null ? null : new XElement(op + "Result", content); }
 
 		static object[] Operation(string op, Dictionary<string, string> p)
 		{
@@ -112,7 +113,7 @@ namespace ServiceStandIn
 				case "GetRegistrationInfo":
 					return new object[] { new XElement("error", "The registration key could not be verified by the registration service.") };
 				case "GetFormRegistrationInfo":
-					return new object[] { Result(op, null) };
+					return new object[] { Result(op, "") };
 				// The Canada forms, from CanadaForms.xml: a list by name, a spec by id.
 				case "GetCanadaForms":
 					return CanadaForms().Where(f => (string) f.Attribute("FormName") == p["formname"])
@@ -120,6 +121,17 @@ namespace ServiceStandIn
 							new XElement("FormName", (string) f.Attribute("FormName")), new XElement("MetaFileName", (string) f.Attribute("MetaFileName")) })).ToArray();
 				case "GetCanadaFormSpec":
 					return new object[] { Result(op, Base64(CanadaForms().Single(f => (string) f.Attribute("CanadaFormID") == p["canadaformid"]).Attribute("Spec").Value)) };
+				// The e-file plug-in, when it is newer than the version the caller has.
+				case "GetCanadaEFiler":
+					string filer = Path.Combine(data, p["taxtype"] + "EFiler.dll");
+					System.Diagnostics.FileVersionInfo v = System.Diagnostics.FileVersionInfo.GetVersionInfo(filer);
+					bool newer = new Version(v.FileMajorPart, v.FileMinorPart, v.FileBuildPart) > new Version(int.Parse(p["major"]), int.Parse(p["minor"]), int.Parse(p["build"]));
+					return new object[] { Result(op, newer ? Convert.ToBase64String(File.ReadAllBytes(filer)) : null) };
+				// The XSD files in Schemas changed since the date given.
+				case "GetCanadaSchemas":
+					DateTime since = System.Xml.XmlConvert.ToDateTime(p["lastmodified"], System.Xml.XmlDateTimeSerializationMode.Utc);
+					return new object[] { Result(op, Directory.GetFiles(Path.Combine(data, "Schemas"), "*.xsd").Where(f => File.GetLastWriteTimeUtc(f) > since)
+						.Select(f => new XElement("base64Binary", Convert.ToBase64String(File.ReadAllBytes(f))))) };
 				// MagNET: a form image from MetaFiles; none for a name it lacks.
 				case "GetFormMetaFile":
 					string image = Path.Combine("MetaFiles", Path.GetFileName(p["name"]));

@@ -187,7 +187,9 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 		{
 			state = (T4State) base.State;
 
-			this.validationErrorText = this.lValidationErrors.Text;
+			// The label's designer text is the template; later runs replace the label's text.
+			if (this.validationErrorText.Length == 0)
+				this.validationErrorText = this.lValidationErrors.Text;
 			this.lYear.Text = "You are creating a T4 Efile for the year " + state.Year.ToString();
 			this.lError.Text = "You have no previously created T4s for the year " + state.Year.ToString() + 
 				".  You must choose \'Back\' then create a new batch of T4s in order to EFile T4s.";
@@ -229,41 +231,54 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 
 			com.syvetix.www.GSService service = new com.syvetix.www.GSService();
 			byte[] dll = null;
-
-			if(fi != null)
-				dll = service.GetCanadaEFiler(CanadaT4Wizard.WebKey, "T4", fi.FileMajorPart, fi.FileMinorPart, fi.FileBuildPart);
-			else
-				dll = service.GetCanadaEFiler(CanadaT4Wizard.WebKey, "T4", 0, 0, 0);
-
-			if (dll != null)
-			{
-				try
-				{
-					FileStream fs = new FileStream(filerPath, FileMode.Create, FileAccess.Write);
-					fs.Write(dll, 0, dll.Length);
-					fs.Close();
-				}
-				catch(Exception ex)
-				{
-					Syvetix.DorteLio.Logger.WriteToLog(ex, "Unable to replace T4EFiler, with new version from webservice.  Maybe the file is already in use.");
-				}
-			}
-
 			IEFiler theEFiler = null;
-			Assembly filerAssembly = Assembly.LoadFrom(filerPath);
-			foreach (Type type in filerAssembly.GetTypes())
-			{
-				if (typeof(IEFiler).IsAssignableFrom(type))
-				{
-					theEFiler = (IEFiler) Activator.CreateInstance(type);
+			int ees;
 
-					if (theEFiler.Name == "T4EFiler")
-						break;
+			try
+			{
+				if(fi != null)
+					dll = service.GetCanadaEFiler(CanadaT4Wizard.WebKey, "T4", fi.FileMajorPart, fi.FileMinorPart, fi.FileBuildPart);
+				else
+					dll = service.GetCanadaEFiler(CanadaT4Wizard.WebKey, "T4", 0, 0, 0);
+
+				if (dll != null)
+				{
+					try
+					{
+						FileStream fs = new FileStream(filerPath, FileMode.Create, FileAccess.Write);
+						fs.Write(dll, 0, dll.Length);
+						fs.Close();
+					}
+					catch(Exception ex)
+					{
+						Syvetix.DorteLio.Logger.WriteToLog(ex, "Unable to replace T4EFiler, with new version from webservice.  Maybe the file is already in use.");
+					}
 				}
+
+				Assembly filerAssembly = Assembly.LoadFrom(filerPath);
+				foreach (Type type in filerAssembly.GetTypes())
+				{
+					if (typeof(IEFiler).IsAssignableFrom(type))
+					{
+						theEFiler = (IEFiler) Activator.CreateInstance(type);
+
+						if (theEFiler.Name == "T4EFiler")
+							break;
+					}
+				}
+
+				if (theEFiler == null)
+					throw new Exception("T4EFiler.dll holds no IEFiler.");
+				ees = theEFiler.CreateFileFromGSF(state.GSFFile, state.T4File + "_NonPretty" , state.TotalsFile, this.prog);
+			}
+			catch (Exception ex)
+			{
+				Syvetix.DorteLio.Logger.WriteToLog(ex, "Unable to get or run the T4 e-filer.");
+				VisualUtils.ShowError("The T4 EFile could not be created: " + ex.Message, "EFile Error");
+				return false;
 			}
 
 			List<XMLValidator.ValidationError> validationErrors = new List<XMLValidator.ValidationError>();
-			int ees = theEFiler.CreateFileFromGSF(state.GSFFile, state.T4File + "_NonPretty" , state.TotalsFile, this.prog);
 
 			try
 			{
@@ -286,7 +301,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 			try
 			{
 				byte[][] schemasBytes = service.GetCanadaSchemas(CanadaT4Wizard.WebKey, DateTime.MinValue);
-				validationErrors = XMLValidator.ValidateXML(state.T4File, schemasBytes, this.progValidate);
+				validationErrors.AddRange(XMLValidator.ValidateXML(state.T4File, schemasBytes, this.progValidate));
 			}
 			catch (Exception ex)
 			{
@@ -338,7 +353,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 			sw.WriteLine(".tr2 { text-align: right; }");
 			sw.WriteLine(".indent { margin-left: 20px; }");
 			sw.WriteLine(".header { background-color: #DDDDDD; padding: 1px 5px; margin: 5px 0px; font-size: 1.5em; font-weight: bold; }");
-			sw.WriteLine("  </style");
+			sw.WriteLine("  </style>");
 			sw.WriteLine(" </head>");
 			sw.WriteLine(" <body>");
 			sw.WriteLine("  <h3>Canada T4 Errors</h3>");
@@ -463,6 +478,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
                 prog = new ProgressBar();
 
             validationErrors = new List<ValidationError>();
+            xtr = null;
 
             XmlReaderSettings settings = new XmlReaderSettings();
             settings.ValidationType = ValidationType.Schema;
@@ -534,8 +550,9 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
         {
             ValidationError validationError = new ValidationError();
             validationError.SIN = lastSIN;
-            validationError.LinePosition = xtr.LinePosition;
-            validationError.LineNumber = xtr.LineNumber;
+            // Errors in a schema itself come before the document is opened.
+            validationError.LinePosition = xtr == null ? ea.Exception.LinePosition : xtr.LinePosition;
+            validationError.LineNumber = xtr == null ? ea.Exception.LineNumber : xtr.LineNumber;
             validationError.ValidationMessage = ea.Message;
             validationError.Severity = ea.Severity;
 

@@ -87,9 +87,9 @@ namespace Syvetix.DorteLio
 
     public static void PrintWebPage (string url, string title)
     {
-      // The page is never shown, and Print runs straight after Navigate2 without waiting for the
-      // page to finish loading.
+      // The page is never shown; Print waits until the page has finished loading.
       WebInfoPage wip = new WebInfoPage (url,title);
+      wip.RedirectWaitForComplete (url,title);
       wip.Print ();
     }
   }
