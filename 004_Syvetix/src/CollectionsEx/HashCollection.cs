@@ -172,7 +172,8 @@ namespace Syvetix.CollectionsEx
 			}
 			set
 			{
-				this.Add(key, value);
+				// The list given becomes the key's list.
+				hash[key] = value;
 			}
 		}
         

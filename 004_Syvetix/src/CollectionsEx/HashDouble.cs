@@ -145,12 +145,12 @@ namespace Syvetix.CollectionsEx
 		}
 		/// <summary>
 		/// Starts a missing entry at zero and returns the new total. Example: two calls adding 2.5
-		/// to the same pair return 2.5, then 5.0. A stored value that is not a decimal makes the
-		/// cast throw.
+		/// to the same pair return 2.5, then 5.0; a pair stored as null starts at zero too. A stored
+		/// value that is not a decimal makes the cast throw.
 		/// </summary>
 		public decimal AddDecimal(string key1, string key2, decimal add)
 		{
-			if (Contains(key1, key2) == false) Add(key1, key2, new decimal(0));
+			if (Contains(key1, key2) == false) SetValue(key1, key2, new decimal(0));
 			decimal val = (decimal)GetInnerHash(key1)[key2];
 			GetInnerHash(key1)[key2] = val + add;
 			return val+add;

@@ -18,7 +18,7 @@ namespace Syvetix.DorteLio
 
 		/// <summary>
 		/// Turns one context segment into "(name: value)". Example: "Company [EIN: 123456789]"
-		/// gives "(EIN: 123456789)". Callers only pass segments holding '['; a ':' must follow it,
+		/// gives "(EIN: 12-3456789)", and an SSN is dashed as 123-45-6789. Callers only pass segments holding '['; a ':' must follow it,
 		/// or parts[1] is out of range.
 		/// </summary>
 		private static string ParseStack(string sa)
@@ -44,14 +44,14 @@ namespace Syvetix.DorteLio
 					case "EIN" :
 						if (val.Length == 9)
 						{
-							val.Insert(2, "-");
+							val = val.Insert(2, "-");
 						}
 						break;
 
 					case "SSN" :
 						if (val.Length == 9)
 						{
-							val.Insert(3, "-").Insert(7, "-");
+							val = val.Insert(3, "-").Insert(6, "-");
 						}
 						break;
 
@@ -327,9 +327,16 @@ namespace Syvetix.DorteLio
 
 					key = sr.ReadLine();
 					
-					// A record that ends after its context line leaves key null here. The message
-					// line needs at least three '~' fields for pieces[2].
+					// A record that ends after its context line ends the log; a message line with
+					// fewer than three '~' fields is skipped with its record.
+					if (key == null)
+						break;
 					pieces = key.Split(new char[1] { '~' });
+					if (pieces.Length < 3)
+					{
+						sr.ReadLine();
+						continue;
+					}
 					bool isError = false;
 
 					// Any type other than ERROR, after trimming and in any case, is filed as a
@@ -369,13 +376,19 @@ namespace Syvetix.DorteLio
 						// The index of "VAL=" comes from the upper-cased copy but is applied to
 						// the original text, so the two must have the same length. Example: "...
 						// VAL=ABCDEF len=5" gives len "5" and val "ABCDEF ", keeping the space
-						// before "len=".
-						string val = pieces[2].Substring(messagePieces.IndexOf("VAL=") + 4);
-						string len = val.Substring(val.IndexOf("len=") + 4);
-						val = val.Substring(0, val.IndexOf("len="));
+						// before "len=". Without both, the text is shown as it is.
+						int valAt = messagePieces.IndexOf("VAL=");
+						if (valAt == -1 || pieces[2].IndexOf("len=", valAt) == -1)
+							message = pieces[2] + ": " + pieces[1] + ".";
+						else
+						{
+							string val = pieces[2].Substring(valAt + 4);
+							string len = val.Substring(val.IndexOf("len=") + 4);
+							val = val.Substring(0, val.IndexOf("len="));
 
-						message =  "The " + pieces[1].Trim() + " was shortened because it was longer than the maximum length.  The maximum length is " 
-							+ len.ToLower() + ", however, the value is " + val + ".";
+							message =  "The " + pieces[1].Trim() + " was shortened because it was longer than the maximum length.  The maximum length is " 
+								+ len.ToLower() + ", however, the value is " + val + ".";
+						}
 
 						elementKey = "Too Long " + pieces[1].Trim();
 					}

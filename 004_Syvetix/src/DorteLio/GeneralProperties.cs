@@ -45,11 +45,10 @@ namespace Syvetix.DorteLio
                     // while loading.
                     x.XmlResolver = null;
                     x.Load(GeneralProperties.GSCCorePath + "\\theme.xml");
-                    // FirstChild must be the root element itself, so a file that starts with an
-                    // XML declaration or a comment fails this check and the defaults are kept.
-                    if (x.FirstChild.Name != "GSCTheme")
+                    // A root element other than GSCTheme keeps the defaults.
+                    if (x.DocumentElement.Name != "GSCTheme")
                         return ti;
-                    foreach (System.Xml.XmlNode n in x.FirstChild.ChildNodes)
+                    foreach (System.Xml.XmlNode n in x.DocumentElement.ChildNodes)
                     {
                         try
                         {
@@ -151,7 +150,7 @@ namespace Syvetix.DorteLio
 
         public struct MachineInformation
         {
-            public int RAM;
+            public long RAM;
             public int CPUFrequency;
             public string OSVersion;
             public string ExecutingAssemblyVersion;
@@ -186,9 +185,8 @@ namespace Syvetix.DorteLio
                         searcher = new System.Management.ManagementObjectSearcher("SELECT * From Win32_ComputerSystem");
                         foreach (System.Management.ManagementObject queryObj in searcher.Get())
                         {
-                            // TotalPhysicalMemory is in bytes, and Int32.Parse throws above about
-                            // 2 GB. The catch below then logs the error and leaves RAM at 0.
-                            cachedMachineInformation.RAM = Int32.Parse(queryObj["TotalPhysicalMemory"].ToString());
+                            // TotalPhysicalMemory is in bytes.
+                            cachedMachineInformation.RAM = Int64.Parse(queryObj["TotalPhysicalMemory"].ToString());
                             break;
                         }
 

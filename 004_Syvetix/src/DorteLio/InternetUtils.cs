@@ -46,11 +46,11 @@ namespace Syvetix.DorteLio
           {
             try
             {
-              // The bypass value is appended as a path after host and port, and local addresses
-              // bypass the proxy.
-              System.Net.WebProxy myproxy = new System.Net.WebProxy("http://" + Strsval + ":" + Strpval + "/" + bypass, true);
+              // The bypass value lists the addresses, ';'-separated, that skip the proxy; local
+              // addresses skip it too.
+              System.Net.WebProxy myproxy = new System.Net.WebProxy("http://" + Strsval + ":" + Strpval, true, string.IsNullOrEmpty(bypass) ? null : bypass.Split(';'));
               // Credentials are set only when both user and password are non-empty.
-              if ( user != "" && pass != "" )
+              if ( !string.IsNullOrEmpty(user) && !string.IsNullOrEmpty(pass) )
               {
                 myproxy.Credentials = new System.Net.NetworkCredential ( user, pass );
                 if (domain != null)

@@ -119,7 +119,7 @@ namespace Syvetix.DorteLio
           /// <summary>
           /// StartLogging - Start the Logging, given the filename and pecify whether or not you want
           ///                logs archived--if true, then whatever was in the file previously is moved
-          ///                to filename+'.old', and existing.old is moved to existing.old2, in a cascading
+          ///                to filename+'.old', and existing.old is moved to filename+'2.old', in a cascading
           ///                follown; up to 4 old files are held.
           /// </summary>
           /// <param name="filename"></param>

@@ -164,8 +164,9 @@ namespace Syvetix.DorteLio
             // fails at the first-character test.
             sdecimal = sdecimal.Replace("$", "");
 
-            // If the input was only "$", the string is now empty and this index throws rather than
-            // returning false.
+            // Input that was only "$" is now empty.
+            if (sdecimal.Length == 0)
+                return false;
             if (char.IsDigit(sdecimal[0]) == false && sdecimal[0] != '-' && sdecimal[0] != '.')
                 return false;
 
@@ -272,14 +273,14 @@ namespace Syvetix.DorteLio
         /// <summary>
         /// Rounds to the given number of decimals after nudging the value away from zero, so a
         /// value that sits on the midpoint rounds outward instead of to even. For example, 2.345 to
-        /// two decimals gets +0.00001 and becomes 2.35.
+        /// two decimals gets +0.0000001 and becomes 2.35.
         /// </summary>
         public static decimal Round(decimal val, int decimals)
         {
             // Rounding to two extra digits first limits the string length that the offset is
             // worked out from.
             val = Math.Round(val, decimals + 2);
-            string strVal = val.ToString();
+            string strVal = val.ToString(System.Globalization.CultureInfo.InvariantCulture);
             int offset = strVal.Length - strVal.IndexOf(".");
             // When there is no '.', IndexOf returns -1 and the offset would be Length+1, so fall
             // back to 1.
@@ -293,7 +294,7 @@ namespace Syvetix.DorteLio
         }
         public static double Round(double val, int decimals)
         {
-            string strVal = val.ToString();
+            string strVal = val.ToString(System.Globalization.CultureInfo.InvariantCulture);
             int offset = strVal.Length - strVal.IndexOf(".");
             if (offset > strVal.Length)
                 offset = 1;
