@@ -59,7 +59,7 @@ namespace ServiceStandIn
 			Console.WriteLine(op);
 			try
 			{
-				Reply(stream, 200, new XElement(x + (op + "Response"), Operation(op, p).Select(o => Qualify(o, x))));
+				Reply(stream, 200, new XElement(x + (op + "Response"), Operation(op, p, call).Select(o => Qualify(o, x))));
 			}
 			catch (Exception e)
 			{
@@ -98,6 +98,45 @@ namespace ServiceStandIn
 			Send(stream, bytes);
 		}
 
+		static string Child(XElement e, string name) { return e.Elements().Where(c => c.Name.LocalName == name).Select(c => c.Value).FirstOrDefault(); }
+
+		static XElement[] FileInfos(string product, string localPath)
+		{
+			string dir = Path.Combine(data, "Updates", product);
+			return (Directory.Exists(dir) ? Directory.GetFiles(dir) : new string[0]).Select(f =>
+			{
+				System.Diagnostics.FileVersionInfo v = System.Diagnostics.FileVersionInfo.GetVersionInfo(f);
+				return new XElement("SerFileInfo", new XElement("filename", Path.GetFileName(f)), new XElement("filedir", product),
+					new XElement("localinfo", localPath), new XElement("type", product),
+					new XElement("filemaj", v.FileMajorPart), new XElement("filemin", v.FileMinorPart), new XElement("filebuild", v.FileBuildPart), new XElement("filepriv", v.FilePrivatePart),
+					new XElement("modified", File.GetLastWriteTime(f)), new XElement("lastWriteTimeUTC", File.GetLastWriteTimeUtc(f)), new XElement("nowtime", DateTime.Now));
+			}).ToArray();
+		}
+
+		/// <summary>Adds bytes to an upload; the part before the last is kept aside until the final one comes.</summary>
+		static void Store(Dictionary<string, string> p, string name, byte[] bytes, bool more)
+		{
+			string dir = Path.Combine(data, "Uploads", p["companydir"]);
+			if (p.ContainsKey("postdatefolder") && p["postdatefolder"].Length > 0)
+				dir = Path.Combine(dir, p["postdatefolder"]);
+			Directory.CreateDirectory(dir);
+			string part = Path.Combine(dir, Path.GetFileName(name) + ".part");
+			using (FileStream fs = new FileStream(part, FileMode.Append))
+				fs.Write(bytes, 0, bytes.Length);
+			if (more)
+				return;
+			byte[] whole = File.ReadAllBytes(part);
+			File.Delete(part);
+			if (p["zipped"] == "true")
+			{
+				MemoryStream unzipped = new MemoryStream();
+				using (System.IO.Compression.GZipStream gz = new System.IO.Compression.GZipStream(new MemoryStream(whole), System.IO.Compression.CompressionMode.Decompress))
+					gz.CopyTo(unzipped);
+				whole = unzipped.ToArray();
+			}
+			File.WriteAllBytes(Path.Combine(dir, Path.GetFileName(name)), whole);
+		}
+
 		static IEnumerable<XElement> CanadaForms() { return XDocument.Load(Path.Combine(data, "CanadaForms.xml")).Root.Elements(); }
 
 		static string Base64(string file) { return Convert.ToBase64String(File.ReadAllBytes(Path.Combine(data, file))); }
@@ -105,7 +144,7 @@ namespace ServiceStandIn
 		/// <summary>The operation's result element; none for null, which the client reads as null.</summary>
 		static XElement Result(string op, object content) { return content == null ? null : new XElement(op + "Result", content); }
 
-		static object[] Operation(string op, Dictionary<string, string> p)
+		static object[] Operation(string op, Dictionary<string, string> p, XElement call)
 		{
 			switch (op)
 			{
@@ -132,6 +171,31 @@ namespace ServiceStandIn
 					DateTime since = System.Xml.XmlConvert.ToDateTime(p["lastmodified"], System.Xml.XmlDateTimeSerializationMode.Utc);
 					return new object[] { Result(op, Directory.GetFiles(Path.Combine(data, "Schemas"), "*.xsd").Where(f => File.GetLastWriteTimeUtc(f) > since)
 						.Select(f => new XElement("base64Binary", Convert.ToBase64String(File.ReadAllBytes(f))))) };
+				// Product updates: the files under Updates/<product>, described as on disk.
+				case "GetFileInfos":
+					return new object[] { Result(op, FileInfos(p["productname"], null)) };
+				case "GetFileInfos2":
+					return new object[] { Result(op, call.Elements().Single(e => e.Name.LocalName == "infoRequests").Elements()
+						.SelectMany(r => FileInfos(Child(r, "ProductName"), Child(r, "LocalPath"))).ToArray()) };
+				case "GetUpdatedFile":
+					string update = Path.Combine("Updates", p["productname"], p["filename"]);
+					return new object[] { Result(op, File.Exists(Path.Combine(data, update)) ? Base64(update) : null) };
+				// Uploads, kept under Uploads/<companydir>[/<postdatefolder>], unpacked when zipped.
+				case "UploadFileWithPost":
+				case "UploadFile":
+					List<XElement> names = call.Elements().Single(e => e.Name.LocalName == "fnames").Elements().ToList();
+					List<XElement> files = call.Elements().Single(e => e.Name.LocalName == "files").Elements().ToList();
+					for (int i = 0; i < names.Count; i++)
+						Store(p, names[i].Value, Convert.FromBase64String(files[i].Value), false);
+					return new object[] { Result(op, "OK") };
+				case "UploadOneFile":
+				case "UploadOneFileWithPost":
+					Store(p, p["fname"], Convert.FromBase64String(p["file"]), false);
+					return new object[] { Result(op, "OK") };
+				case "UploadPartialFile":
+				case "UploadPartialFileWithPost":
+					Store(p, p["fname"], Convert.FromBase64String(p["filepart"]), p["final"] != "true");
+					return new object[] { Result(op, "OK") };
 				// MagNET: a form image from MetaFiles; none for a name it lacks.
 				case "GetFormMetaFile":
 					string image = Path.Combine("MetaFiles", Path.GetFileName(p["name"]));

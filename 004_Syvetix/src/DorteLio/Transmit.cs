@@ -62,7 +62,8 @@ namespace Syvetix.DorteLio
             string strargs = restart ? "\"" + System.Windows.Forms.Application.ExecutablePath + "\"" : "none";
 		    if(dirtoupdate.EndsWith("\\")) dirtoupdate = dirtoupdate.Substring(0,dirtoupdate.Length - 1);
 		    string tmpdir = Path.GetDirectoryName(Assembly.GetExecutingAssembly().Location);
-		    string updatepath = "\"" + tmpdir + "\\UpdatePro.exe\"";
+		    // The program's name goes unquoted: only the arguments are a command line.
+		    string updatepath = tmpdir + "\\UpdatePro.exe";
 			
 		    string arguments = "\"" + dirtoupdate + "\" " + strargs +  " \"" + argstring + "\" 10";
 			Process.Start(updatepath, arguments);
@@ -102,6 +103,11 @@ namespace Syvetix.DorteLio
 				{
 					pb.Increment(1);
 					Application.DoEvents();
+				}
+				if(ba == null)
+				{
+					Logger.WriteToLog("The Syvetix server had no " + nu.FileName + " to download; it was skipped.");
+					continue;
 				}
 				string actualfn = nu.FileName;
 				// if it's a dll or an exe, need to rename it so that update pro will know to use it.
@@ -188,12 +194,12 @@ namespace Syvetix.DorteLio
             {
                 if (obj == null) return false;
                 GSFileInfoRequest o = (GSFileInfoRequest)obj;
-                return (this.productName == o.productName);
+                return (this.productName == o.productName && this.localDir == o.localDir);
             }
 
             public override int GetHashCode()
             {
-                return base.GetHashCode();
+                return (productName + "@" + localDir).GetHashCode();
             }
 
             public override string ToString()
@@ -551,7 +557,7 @@ namespace Syvetix.DorteLio
 		{
 			if(bytesAtOnce >= filepart.Length) 
 			{
-				gs.UploadOneFile(Transmit.webkey, name, comp, companydir, qtrdir, comments, fname, filepart, zipped);
+				gs.UploadOneFileWithPost(Transmit.webkey, name, comp, companydir, qtrdir, comments, fname, filepart, zipped, postdatefolder);
 				return;
 			}
 
@@ -570,8 +576,8 @@ namespace Syvetix.DorteLio
 					}
 					try
 					{
-						string status = gs.UploadPartialFile(Transmit.webkey, name, comp, companydir, qtrdir, comments, fname, chunk, 
-							zipped, (currpos != bytesAtOnce));
+						string status = gs.UploadPartialFileWithPost(Transmit.webkey, name, comp, companydir, qtrdir, comments, fname, chunk, 
+							zipped, (currpos != bytesAtOnce), postdatefolder);
 						if(status != null && status.ToUpper().StartsWith("ERROR"))
 						{
 							Logger.WriteToLog("Error during UploadPartial File for " 
@@ -584,8 +590,8 @@ namespace Syvetix.DorteLio
 						{
 							Logger.WriteToLog(ex, "Trying to new up the webservice and retransmit.");
 							gs = new Syvetix.com.syvetix.www.GSService();
-							string status = gs.UploadPartialFile(Transmit.webkey, name, comp, companydir, qtrdir, comments, fname, chunk, 
-								zipped, (currpos != bytesAtOnce));
+							string status = gs.UploadPartialFileWithPost(Transmit.webkey, name, comp, companydir, qtrdir, comments, fname, chunk, 
+								zipped, (currpos != bytesAtOnce), postdatefolder);
 							if(status != null && status.ToUpper().StartsWith("ERROR"))
 							{
 								Logger.WriteToLog("Error during UploadPartial File for " 
@@ -742,7 +748,7 @@ namespace Syvetix.DorteLio
 			System.Diagnostics.FileVersionInfo fvi = System.Diagnostics.FileVersionInfo.GetVersionInfo(fullpath);
 			System.DateTime localmodified = System.IO.File.GetLastWriteTime(fullpath);
 
-			if(Path.GetExtension(fullpath) != ".exe" && Path.GetExtension(fullpath) != ".dll")
+			if(Path.GetExtension(fullpath).ToLower() != ".exe" && Path.GetExtension(fullpath).ToLower() != ".dll")
 			{
 				// i don't want to compare across a timebarrier, so let's account for the flipped server time
 				TimeSpan difference = DateTime.Now - sfi.serNowTime;
@@ -808,8 +814,8 @@ namespace Syvetix.DorteLio
 				}
 				else
 				{
-					updatelogentry += "with v" + fvi.ProductMajorPart.ToString() + "." + fvi.ProductMinorPart + "." 
-						+ fvi.ProductBuildPart.ToString() + " modified @" + s2;
+					updatelogentry += "with v" + fvi.FileMajorPart.ToString() + "." + fvi.FileMinorPart + "." 
+						+ fvi.FileBuildPart.ToString() + " modified @" + s2;
 				}
 				Logger.WriteToLog(updatelogentry);
 			}
