@@ -1385,7 +1385,7 @@ namespace Syvetix
 			catch (Exception)
 			{
 				try
-				{ excel.Workbooks[0].Close(false, Missing.Value, Missing.Value); }
+				{ excel.Workbooks[1].Close(false, Missing.Value, Missing.Value); }
 				catch { ;}
 				try
 				{ excel.Quit(); }
@@ -1445,10 +1445,20 @@ namespace Syvetix
 			{ Logger.WriteToLog(ex, "error writing table totext"); }
 		}
 
+		/// <summary>
+		/// Saves the workbook as filename and quits Excel; with no filename, Excel is shown instead.
+		/// </summary>
 		public static void WriteTableToExcel(DataTable table, string filename, string title, string desc)
 		{
 			Microsoft.Office.Interop.Excel.ApplicationClass excel = GetTableIntoExcel(table, title, desc);
-			excel.Visible = true;
+			if (filename == null)
+			{
+				excel.Visible = true;
+				return;
+			}
+			excel.DisplayAlerts = false;
+			excel.Workbooks[1].SaveAs(filename, Microsoft.Office.Interop.Excel.XlFileFormat.xlWorkbookNormal, Type.Missing, Type.Missing, Type.Missing, Type.Missing, XlSaveAsAccessMode.xlNoChange, Type.Missing, Type.Missing, Type.Missing, Type.Missing, Type.Missing);
+			excel.Quit();
 		}
 
 		public static void ExecuteToExcel(SqlCommand com, string filename, string title, string desc)
@@ -1513,10 +1523,10 @@ namespace Syvetix
 					{
 						string setname = title.Replace("[", "").Replace("]", "");
 
-						// A comma-separated title names the sheets one per result set. If there
-						// are more result sets than names, the index runs out of range and the
-						// export aborts through the catch block.
-						if (title.Contains(",")) setname = setname.Split(new char[] { ',' })[number - 1];
+						// A comma-separated title names the sheets one per result set; result sets
+						// beyond the names are numbered after the whole title.
+						string[] setnames = setname.Split(new char[] { ',' });
+						if (title.Contains(",") && number <= setnames.Length) setname = setnames[number - 1];
 						else if (number > 1)
 							setname = title.Replace("[", "").Replace("]", "") + " " + number.ToString();
 						// Excel limits sheet names to 31 characters, so names are cut to 30.
@@ -1652,7 +1662,7 @@ namespace Syvetix
 				// succeeded.
 				Logger.WriteToLog("Error executing to excel", ex);
 				try
-				{ excel.Workbooks[0].Close(false, Missing.Value, Missing.Value); }
+				{ excel.Workbooks[1].Close(false, Missing.Value, Missing.Value); }
 				catch { ;}
 				try
 				{ excel.Quit(); }

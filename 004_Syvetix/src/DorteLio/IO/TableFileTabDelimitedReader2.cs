@@ -24,7 +24,10 @@ namespace Syvetix.DorteLio.IO
       headers = new List<string>();
       string firstLine = sr.ReadLine();
       if (firstLine == null || firstLine.Trim().Length == 0)
+      {
+        sr.Close();
         throw new UserFriendlyException("The tab delimited file that was specified did not beginwith a row of column headers.");
+      }
 
       // The first line is split on each candidate and the one giving the most fields wins; on a
       // tie the earlier candidate is kept, so tab beats pipe beats comma.
@@ -42,7 +45,10 @@ namespace Syvetix.DorteLio.IO
       // A header row must yield at least four fields, so a file with three or fewer columns is
       // rejected whatever its delimiter.
       if (mostColumns <= 3)
+      {
+        sr.Close();
         throw new UserFriendlyException ("The file that was specified did not begin with a row of tab-delimited column headers.");
+      }
       headers = new List<string>(firstLine.Split(delim));
     }
 

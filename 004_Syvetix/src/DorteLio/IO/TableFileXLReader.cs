@@ -57,7 +57,7 @@ namespace Syvetix.DorteLio.IO
         // The displayed text of each cell is used, so values come back formatted as Excel shows
         // them.
         string val = rr.Text as string;
-        if (val == null || val == string.Empty)
+        if (val == null || val == string.Empty || headers[i] == null)
           continue;
         ret.Add (headers[i],val);
       }
@@ -99,7 +99,10 @@ namespace Syvetix.DorteLio.IO
       }
       // The loop reaching ten means no header row was found in the first nine rows.
       if (row == 10)
+      {
+        CloseFiles();
         throw new UserFriendlyException (GeneralProperties.GlobalThemeInfo.CompanyName + " was unable to find the top row of information in your Excel worksheet.  Please make sure that all information is entered on the first worksheet of your excel file and is on the far left.");
+      }
 
       // Data starts on the row right after the header row.
       xlRowStart = row + 1;
@@ -107,14 +110,14 @@ namespace Syvetix.DorteLio.IO
       xlColStart = -1;
       int blankCount = 0;
       // Scanning stops at the third blank header cell after the first header, or at column 99;
-      // blank cells before the first header are skipped. Blank cells inside the range are still
-      // added as null headers.
+      // blank cells before the first header are skipped. Blank cells inside the range stay as null
+      // headers, whose columns are not read; blanks after the last header are dropped.
       for (int col = 1; col <= 99; ++col)
       {
         object cell = ((Excel.Range)workSheet.Cells[row,col]).Value2;
         string val = null;
         if (cell != null)
-          val = cell as string; 
+          val = cell.ToString();
         if (val == null || val == string.Empty)
         {
           if (headers.Count == 0)
@@ -127,6 +130,8 @@ namespace Syvetix.DorteLio.IO
           xlColStart = col;
         headers.Add(val);
       }
+      while (headers.Count > 0 && headers[headers.Count - 1] == null)
+        headers.RemoveAt(headers.Count - 1);
 
       // Length is counted as the first row whose cell in the first header column is empty, capped
       // at 250000. For headers on row 2 and data in rows 3 to 7, xlNumRows ends at 8.

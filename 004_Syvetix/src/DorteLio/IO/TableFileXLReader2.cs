@@ -55,7 +55,7 @@ namespace Syvetix.DorteLio.IO
         int col = xlColStart + i;
         Excel.Range rr = (Excel.Range)workSheet.Cells[xlLastRow, col];
         string val = rr.Text as string;
-        if (val == null || val == string.Empty)
+        if (val == null || val == string.Empty || headers[i] == null)
           continue;
         // Add throws if two headers share a name and both cells in the row hold text.
         ret.Add(headers[i], val);
@@ -98,21 +98,25 @@ namespace Syvetix.DorteLio.IO
       }
       // The loop reaching ten means no header row was found in the first nine rows.
       if (row == 10)
+      {
+        CloseFiles();
         throw new UserFriendlyException(GeneralProperties.GlobalThemeInfo.CompanyName + " was unable to find the top row of information in your Excel worksheet.  Please make sure that all information is entered on the first worksheet of your excel file and is on the far left.");
+      }
 
       xlRowStart = row + 1;
       headers = new List<string>();
       xlColStart = -1;
       int blankCount = 0;
       // Scanning stops at the third blank header cell after the first header, or at column 99;
-      // blank cells before the first header are skipped.
+      // blank cells before the first header are skipped. Blank cells inside the range stay as null
+      // headers, whose columns are not read; blanks after the last header are dropped.
       for (int col = 1; col <= 99; ++col)
       {
         object cell = ((Excel.Range)workSheet.Cells[row, col]).Value2;
         string val = null;
-        // Only string cells count as headers, so a numeric header cell is treated as blank.
+        // A number counts as a header too, by its text.
         if (cell != null)
-          val = cell as string;
+          val = cell.ToString();
         if (val == null || val == string.Empty)
         {
           if (headers.Count == 0)
@@ -125,6 +129,8 @@ namespace Syvetix.DorteLio.IO
           xlColStart = col;
         headers.Add(val);
       }
+      while (headers.Count > 0 && headers[headers.Count - 1] == null)
+        headers.RemoveAt(headers.Count - 1);
 
       // Length is counted as the first row whose cell in the first header column is empty, capped
       // at 250000. For headers on row 2 and data in rows 3 to 7, xlNumRows ends at 8.
