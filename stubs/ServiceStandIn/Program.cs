@@ -196,6 +196,11 @@ namespace ServiceStandIn
 				case "UploadPartialFileWithPost":
 					Store(p, p["fname"], Convert.FromBase64String(p["filepart"]), p["final"] != "true");
 					return new object[] { Result(op, "OK") };
+				// MagNET: the 94x specs, an XSLT file each in Specs.
+				case "GetSecureSpec":
+					return new object[] { Result(op, Base64(Path.Combine("Specs", int.Parse(p["specid"]) + ".xsl"))) };
+				case "GetSecureFormSpec":
+					return new object[] { Result(op, Base64(Path.Combine("Specs", int.Parse(p["formspecid"]) + ".xsl"))) };
 				// MagNET: a form image from MetaFiles; none for a name it lacks.
 				case "GetFormMetaFile":
 					string image = Path.Combine("MetaFiles", Path.GetFileName(p["name"]));

@@ -6,7 +6,7 @@ using System.Xml;
 using System.Xml.Xsl;
 using System.Xml.XPath;
 
-using Syvetix.Forms.com.syvetix.www;
+using MetaPicBox.com.syvetix.www1;
 using Syvetix.DorteLio;
 using Syvetix.Forms;
 
@@ -32,6 +32,8 @@ namespace Syvetix.FileBuilder {
 					specXSL = svr.GetSecureSpec(( (int)type == (int)Type94x.Nine41 ? Form941 : Form940 ), "SPEC_SERVICE_KEY");
 				else
 					specXSL = svr.GetSecureFormSpec(( (int)type == (int)Type94x.Nine41 ? Form941toGSF : Form940toGSF ), "SPEC_SERVICE_KEY");
+				if (specXSL == null)
+					throw new Exception("The spec service sent no spec.");
 			} catch (Exception ex) {
 				Logger.WriteToLog(ex, "Error retrieving 94X spec.");
 				throw new Exception("Unable to download the required resources to create a 94x E-File return.  Please try again.  If the problem persists, please contact Syvetix technical support.", ex);
@@ -58,7 +60,7 @@ namespace Syvetix.FileBuilder {
 			if ( !File.Exists(filename) )
 				throw new System.IO.FileNotFoundException("The input XML file does not exist.");
 
-			string outputfile = Path.GetDirectoryName(filename);
+			string outputfile = Path.GetDirectoryName(Path.GetFullPath(filename));
 			if ( !outputfile.Trim().EndsWith("\\") )
 				outputfile = outputfile.Trim() + "\\";
 			outputfile += "output.gsf";
@@ -71,7 +73,7 @@ namespace Syvetix.FileBuilder {
 				throw new System.IO.FileNotFoundException("The input GSF file does not exist.");
 
 			if ( output == null )
-				output = Path.GetDirectoryName(filename);
+				output = Path.GetDirectoryName(Path.GetFullPath(filename));
 
 			if ( !output.Trim().EndsWith("\\") )
 				output = output.Trim() + "\\";
@@ -114,9 +116,10 @@ namespace Syvetix.FileBuilder {
 					string loc = rdr.GetAttribute("Location");
 					if ( loc != null ) {
 						string content = null;
-						using ( StreamReader fill = new StreamReader(loc) ) {
+						// A location is relative to the output folder.
+						using ( StreamReader fill = new StreamReader(Path.Combine(output, loc)) ) {
 							content = fill.ReadToEnd();
-							if ( loc.Trim().ToLower() == "envelope94x.xml" ) {
+							if ( Path.GetFileName(loc.Trim()).ToLower() == "envelope94x.xml" ) {
 								// Strip the namespace declarations from the envelope.
 								content = content.Replace(" xmlns:SOAP=\"http://schemas.xmlsoap.org/soap/envelope/\"", string.Empty);
 								content = content.Replace(" xmlns:efile=\"http://www.irs.gov/efile\"", string.Empty);
@@ -228,9 +231,9 @@ namespace Syvetix.FileBuilder {
 				if ( rdr.NodeType == XmlNodeType.Element && rdr.LocalName.ToLower() == "file" ) {
 					string loc = rdr.GetAttribute("Location");
 					if ( loc != null && loc.ToUpper().Trim().EndsWith(".XML") ) {
-						XmlTextReader sub = new XmlTextReader(loc);
+						XmlTextReader sub = new XmlTextReader(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(filename)), loc));
 						while ( sub.Read() ) {
-							if ( rdr.NodeType == XmlNodeType.Element ) {
+							if ( sub.NodeType == XmlNodeType.Element ) {
 								switch ( sub.Name.ToUpper().Trim() ) {
 									case "WAGESOVERLIMIT":
 										addTotals(totals, "Wages Over Limit", sub.ReadString());
@@ -300,7 +303,7 @@ namespace Syvetix.FileBuilder {
 			rdr.Close();
 
 			// Write out the output file
-			XmlTextWriter wrt = new XmlTextWriter("tot.tmp", Encoding.ASCII);
+			XmlTextWriter wrt = new XmlTextWriter(Path.Combine(Path.GetDirectoryName(Path.GetFullPath(filename)), "tot.tmp"), Encoding.ASCII);
 			wrt.WriteStartElement("Totals");
 
 			foreach ( string key in totals.Keys ) {
@@ -309,7 +312,7 @@ namespace Syvetix.FileBuilder {
 				if ( key == "Total Employers" ) 
 					wrt.WriteAttributeString("Value", totals[key].ToString());
 				else
-					wrt.WriteAttributeString("Value", ((decimal)totals[key]).ToString("c"));
+					wrt.WriteAttributeString("Value", ((decimal)totals[key]).ToString("c", new System.Globalization.CultureInfo("en-US")));
 				wrt.WriteEndElement();
 			}
 
@@ -460,13 +463,15 @@ namespace Syvetix.FileBuilder {
 							XmlNode multiIndicator = company.SelectSingleNode(".//FormBox[@BoxID='MultipleTaxStateIndicator']");
 
 							if ( multiIndicator != null && multiIndicator.InnerText != null && mergeUtil.isTrue(multiIndicator.InnerText) )  {
-								if ( stateCode.Trim().Length > 0 )
+								if ( stateCode.Trim().Length > 0 ) {
 									storeMessages( new ErrorMsg("error", compName, "1", "1a", "TaxingStateCode", "Taxing State Code present and MultiState Employer Indicator Checked, Taxing State Code should be blank.") );
+									numErrors++;
+								}
 							} else if ( stateCode.Length != 2 || anyblanks || !anyBadVals ) {
 								storeMessages( new ErrorMsg("error", compName, "1", "1a", "TaxingStateCode", "Taxing State Code is missing or has invalid digits.") );
 								numErrors++;
 							} else if ( !IsValidStateCode(stateCode) ) {
-								storeMessages( new ErrorMsg("error", compName, "1", "1a", "TaxingStateCode", "Taxing State Code is not invalid.") );
+								storeMessages( new ErrorMsg("error", compName, "1", "1a", "TaxingStateCode", "Taxing State Code is not valid.") );
 								numErrors++;
 							}
 						}
@@ -513,10 +518,14 @@ namespace Syvetix.FileBuilder {
 							eigthVal = 0;
 							try { eigthVal = decimal.Parse(eight.InnerText); } catch { }
 
-							if ( sum != archAnnual )
+							if ( sum != archAnnual ) {
 								storeMessages(new ErrorMsg("error", compName, "2", "17", "TotalAnnualLiability", "Total Annual Liability does not match the sum of all Quarterly Liabilities"));
-							if ( archAnnual != eigthVal ) 
+								numErrors++;
+							}
+							if ( archAnnual != eigthVal ) {
 								storeMessages(new ErrorMsg("error", compName, "1", "12", "FUTATaxAfterAdjustments", "FUTA Tax After Adjustments does not match Total Annual Liability from page 2"));
+								numErrors++;
+							}
 						}
 						#endregion
 
@@ -551,14 +560,14 @@ namespace Syvetix.FileBuilder {
 
 								if ( overpaymentResult > 0 ) {
 									if ( refcredret < 1 ) {
-										storeMessages(new ErrorMsg("error", compName, "1", "13", "Refund", "There is a positive overpayment for this return, but you did not check a box indicating your desire for a refund or a tax credit."));
+										storeMessages(new ErrorMsg("error", compName, "1", "15", "Refund", "There is a positive overpayment for this return, but you did not check a box indicating your desire for a refund or a tax credit."));
 										numErrors++;
 									} else if ( refcredret > 1 ) {
-										storeMessages(new ErrorMsg("error", compName, "1", "13", "CreditElect", "There is a positive overpayment for this return, but you selected both refund and tax credit, you may only select one of these options."));
+										storeMessages(new ErrorMsg("error", compName, "1", "15", "CreditElect", "There is a positive overpayment for this return, but you selected both refund and tax credit, you may only select one of these options."));
 										numErrors++;
 									}
 								} else if ( refcredret > 0 ) {
-									storeMessages(new ErrorMsg("error", compName, "1", "13", "Refund", "You selected a refund or tax credit, but there was no overpayment amount for this return."));
+									storeMessages(new ErrorMsg("error", compName, "1", "15", "Refund", "You selected a refund or tax credit, but there was no overpayment amount for this return."));
 									numErrors++;
 								}
 							} catch {}
@@ -622,7 +631,8 @@ namespace Syvetix.FileBuilder {
 						string compName = company.Attributes[CompNameAttrb].InnerText;
 
 						#region State Code in proper format.
-						if ( !IsValidStateCode(company.SelectSingleNode(".//FormBox[@BoxID='cState']").InnerText) ) {
+						XmlNode cState = company.SelectSingleNode(".//FormBox[@BoxID='cState']");
+						if ( cState == null || !IsValidStateCode(cState.InnerText) ) {
 							storeMessages( new ErrorMsg("error", compName, "1", "0", "cState", "Company State Code is not a valid state code.  State codes must be 2 digits in all CAPS.") );
 							numErrors++;
 						}
@@ -658,7 +668,7 @@ namespace Syvetix.FileBuilder {
 						#region Check for page 2 versions of fields
 						XmlNode nameElement = company.SelectSingleNode(".//FormBox[@BoxID='CompanyName']", gsfNamespace);
 						XmlNode name2Element = company.SelectSingleNode(".//FormBox[@BoxID='CompanyName-2']", gsfNamespace);
-						if ( (nameElement.InnerText != name2Element.InnerText) ) {
+						if ( nameElement == null || name2Element == null || (nameElement.InnerText != name2Element.InnerText) ) {
 							storeMessages( new ErrorMsg("error", compName, "2", "0", "CompanyName-2", "Company Name does not match Company Name on page 1") );
 							numErrors++;
 						}
@@ -687,7 +697,7 @@ namespace Syvetix.FileBuilder {
 						if ( ein2Element == null ) {
 							storeMessages( new ErrorMsg("warning", compName, "2", "", "EIN2", "EIN is missing.") );
 						} else {
-							if ( ein2Element.InnerText != ein )
+							if ( ein2Element.InnerText.Replace("-", string.Empty) != ein )
 								storeMessages( new ErrorMsg("warning", compName, "2", "", "EIN2", "EIN does not match with EIN on page 1.") );
 						}
 						#endregion
@@ -775,7 +785,7 @@ namespace Syvetix.FileBuilder {
 						} catch ( Exception ex ) {
 							storeMessages(new ErrorMsg("error", compName, "1", "0", "QtrEndDate", "Missing or bad Quarter End Date.  Contact Syvetix support for assistance with this problem."));
 							numErrors++;
-							Logger.WriteToLog(ex, "Could not Parse Hidden Date Field: " + quarterEndDate.InnerText + ".");
+							Logger.WriteToLog(ex, "Could not Parse Hidden Date Field: " + (quarterEndDate == null ? "(missing)" : quarterEndDate.InnerText) + ".");
 							QtrEndDate = DateTime.Now;
 							QtrEndDate = QtrEndDate.AddDays( -1 * QtrEndDate.Day);
 							while ( QtrEndDate.Month % 3 != 0 )
@@ -956,6 +966,8 @@ namespace Syvetix.FileBuilder {
 								storeMessages(new ErrorMsg("error", compName, "1", "10", "NetTaxes", "Net Taxes does not match the Total Quarterly Liability, Page 2, Line 15."));
 								numErrors++;
 							}
+						} else if ( lessDepNode != null && mergeUtil.isTrue(lessDepNode.InnerText) ) {
+							// Under $2,500 for the quarter: no liability schedule is needed.
 						} else if ( company.SelectSingleNode(".//Page[@Number='3']", gsfNamespace) == null ) {
 							storeMessages(new ErrorMsg("error", compName, "2", "15", "SemiweeklyScheduleDepositorIndicator", "You checked the semi-weekly scheduled depositor indicator, but do not have a schedule B page attached.  Contact Syvetix support for assistance." ));
 							numErrors++;
@@ -970,7 +982,8 @@ namespace Syvetix.FileBuilder {
 					throw new Exception("Builder94x does not know how to check errors for 94xType of " + type94x);
 			}
 
-			if ( numErrors != 0 ) {
+			// The log keeps warnings too; it is removed only when there is nothing to report.
+			if ( Messages.Count != 0 ) {
 				StreamWriter logfile_Str = new StreamWriter(logfile);
 
 				try {
@@ -1148,12 +1161,12 @@ namespace Syvetix.FileBuilder {
 					try { val = decimal.Parse(match.InnerText); } 
 					catch {
 						val = 0.00M;
-						storeMessages(new ErrorMsg("error", CompanyName, "3", "M"+mnth+"-D"+day, "DailyLiability", "Schedule B entry does not contain a valid number."));
+						storeMessages(new ErrorMsg("error", CompanyName, "3", "M"+mnth+"D"+day, "DailyLiability", "Schedule B entry does not contain a valid number."));
 						numErrors++;
 					}
 
 					if ( val != 0.00M ) {
-						storeMessages(new ErrorMsg("error", CompanyName, "3", "M"+mnth+"-D"+day, "DailyLiability", "Schedule B entry contains non-zero data.  That Month/Day combination is not a valid date."));
+						storeMessages(new ErrorMsg("error", CompanyName, "3", "M"+mnth+"D"+day, "DailyLiability", "Schedule B entry contains non-zero data.  That Month/Day combination is not a valid date."));
 						numErrors++;
 					}
 				}
@@ -1203,6 +1216,7 @@ namespace Syvetix.FileBuilder {
 				}				
 			} else if ( !allowBlank ) {
 				storeMessages( new ErrorMsg("error", companyName, page, line, elementName, fieldName + " is blank and is required.") );
+				numErrors++;
 			}
 
 			return numErrors;
@@ -1218,7 +1232,7 @@ namespace Syvetix.FileBuilder {
 				" Page-" + msg.Page + 
 				" Line-" + msg.Line +
 				",]");
-			sw.WriteLine("Error~{0}~{1}", msg.Message, msg.Field );
+			sw.WriteLine("Error~{0}~{1}", msg.Field, msg.Message );
 			sw.WriteLine("");
 		}
 
@@ -1232,7 +1246,7 @@ namespace Syvetix.FileBuilder {
 				" Page-" + msg.Page + 
 				" Line-" + msg.Line +
 				",]");
-			sw.WriteLine("Warning~{0}~{1}", msg.Message, msg.Field );
+			sw.WriteLine("Warning~{0}~{1}", msg.Field, msg.Message );
 			sw.WriteLine("");
 		}
 

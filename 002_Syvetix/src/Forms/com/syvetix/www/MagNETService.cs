@@ -4,6 +4,7 @@ namespace Syvetix.Forms.com.syvetix.www {
     using System.Diagnostics;
     using System.Web.Services.Protocols;
     using System.Xml.Serialization;
+    using MetaPicBox.com.syvetix.www1;
     
     
     [System.CodeDom.Compiler.GeneratedCodeAttribute("System.Web.Services", "2.0.50727.1433")]
