@@ -222,15 +222,14 @@ namespace Syvetix
 			else
 			{
 				int whPos = 0;
-				foreach (SqlParameter sp in whereParameters)
+				foreach (SqlParameter sp in whereParameters ?? new SqlParameter[0])
 				{
 					foreach (string s in columns.Keys)
 					{
 						if (sp.ParameterName.ToLower() == s.ToLower())
 						{
 							// Where parameters get a "where" prefix so they cannot collide with
-							// same-named set parameters, e.g. @Amount and @whereAmount. If none
-							// match, the update has no where clause and touches every row.
+							// same-named set parameters, e.g. @Amount and @whereAmount.
 							cmd.CommandText += ((whPos > 0) ? " and [" : " where [") + s + "] = @where" + sp.ParameterName;
 							cmd.Parameters.AddWithValue("where" + sp.ParameterName, sp.Value);
 							whPos++;
@@ -238,6 +237,9 @@ namespace Syvetix
 						}
 					}
 				}
+				// An update with no matching where column would change every row.
+				if (whPos == 0)
+					throw new Exception("None of the where parameters names a column of '" + table + "'; nothing was updated.");
 
 			}
 
@@ -508,10 +510,9 @@ namespace Syvetix
 				// 0. The two overloads disagree for NULL: the named overload passes -1 through.
 				if (x == null || x == DBNull.Value)
 					return -1;
-				// A boxed float cannot be unboxed to double, so a real column lands in the catch
-				// block and returns 0.
+				// A real column comes back as a float, which converts to double like a float column.
 				if (x is double || x is float)
-					return (double)x;
+					return Convert.ToDouble(x);
 				if (x is int)
 					return (int)x;
 				if (x is decimal)
@@ -770,9 +771,10 @@ namespace Syvetix
 		public static string GetUserID(string connstring)
 		{
 			string s = "User Id=";
-			// When "User Id=" is absent, IndexOf returns -1 and the start becomes 7, so an
-			// arbitrary slice is returned. The match is case-sensitive.
+			// The match is case-sensitive; without "User Id=" the result is empty.
 			int i = connstring.IndexOf(s);
+			if (i == -1)
+				return string.Empty;
 			i += s.Length;
 			int j = connstring.IndexOf(";", i);
 			if (j == -1)
@@ -785,13 +787,15 @@ namespace Syvetix
 		{
 			string s = "Initial Catalog=";
 			// Both keywords are matched case-sensitively, and "Initial Catalog=" is tried first.
-			// If neither is present the same unintended slice problem applies.
+			// If neither is present the result is empty.
 			int i = connstring.IndexOf(s);
 			if (i == -1)
 			{
 				s = "Database=";
 				i = connstring.IndexOf(s);
 			}
+			if (i == -1)
+				return string.Empty;
 			i += s.Length;
 			int j = connstring.IndexOf(";", i);
 			if (j == -1)
@@ -949,10 +953,8 @@ namespace Syvetix
 			grantuserscript += " DEALLOCATE G_cursor ";
 			SqlUtils.ExecuteNonQuery(grantuserscript, scon);
 
-			// This appends to the script already run, so the second execution repeats the table
-			// grants before declaring the procedure cursor again. That is valid only because the
-			// first cursor was deallocated at the end of its own block.
-			grantuserscript += "declare G_cursor CURSOR for select 'grant execute on ' + convert(varchar(64),name) + ' to DYNGRP' from sysobjects ";
+			// The procedure grants run as a script of their own.
+			grantuserscript = "declare @cStatement varchar(255); declare G_cursor CURSOR for select 'grant execute on ' + convert(varchar(64),name) + ' to DYNGRP' from sysobjects ";
 			grantuserscript += "where type = 'P' and name like '" + tableprefix.Replace("'", "''") + "%' ";
 			grantuserscript += "set nocount on ";
 			grantuserscript += "OPEN G_cursor ";
@@ -1032,9 +1034,9 @@ namespace Syvetix
 
 		public static int ExecuteNonQuery(string commandstring, string constr)
 		{
-			SqlConnection dbcon = GetNewConnection(constr);
-			// Opens a new connection that is never closed or disposed here.
-			return ExecuteNonQuery(commandstring, dbcon);
+			// The new connection is closed once the command has run.
+			using (SqlConnection dbcon = GetNewConnection(constr))
+				return ExecuteNonQuery(commandstring, dbcon);
 		}
 
 
@@ -1727,8 +1729,7 @@ namespace Syvetix
 		public static GSSqlDataReader GetReader(string commandstring, string constr)
 		{
 			SqlConnection dbcon = GetNewConnection(constr);
-			// CloseConnection closes the new connection when the reader is closed. The later
-			// overload below ignores the behavior argument, so that never actually happens.
+			// CloseConnection closes the new connection when the reader is closed.
 			return GetReader(commandstring, dbcon, 0, CommandBehavior.CloseConnection);
 		}
 
@@ -1755,7 +1756,7 @@ namespace Syvetix
 			SqlCommand cmd = GetCommand(commandstring, scon);
 			if (CommandTimeOut > 0) cmd.CommandTimeout = CommandTimeOut;
 			// A timeout of 0 or less keeps the default command timeout, not an infinite one.
-			return (GSSqlDataReader)cmd.ExecuteReader();
+			return (GSSqlDataReader)cmd.ExecuteReader(behavior);
 		}
 
 		public static DataTable ExecuteReader(string commandstring, string constr)
@@ -1834,9 +1835,8 @@ namespace Syvetix
 			object val = cmd.ExecuteScalar();
 			if (val == null || val == DBNull.Value)
 				return 0;
-			// Throws InvalidCastException unless the scalar is boxed as a decimal, e.g. for int or
-			// float columns.
-			return (decimal)val;
+			// Int, float and decimal scalars all convert.
+			return Convert.ToDecimal(val);
 		}
 
 
@@ -1920,9 +1920,13 @@ namespace Syvetix
 
 				string line = "";
 				string block = "";
-				while ((line = sr.ReadLine()) != null)
+				// The end of the file ends the last block as a GO line would.
+				while (true)
 				{
-					if (line.Trim().ToLower() == "go")
+					line = sr.ReadLine();
+					if (line == null && block.Trim().Length == 0)
+						break;
+					if (line == null || line.Trim().ToLower() == "go")
 					{
 						cmd.CommandText = block;
 
@@ -1932,7 +1936,7 @@ namespace Syvetix
 							// With directives on, only the first block is checked. If it is a
 							// select, its first-column values replace the target database list;
 							// otherwise it runs normally and directive reading ends.
-							if (readDBDirectives && cmd.CommandText.ToLower().StartsWith("select"))
+							if (readDBDirectives && cmd.CommandText.Trim().ToLower().StartsWith("select"))
 							{
 								try
 								{
@@ -1966,6 +1970,8 @@ namespace Syvetix
 							throw new Exception("Error executing line sql. More information: " + ex.Message);
 						}
 						block = "";
+						if (line == null)
+							break;
 					}
 					else
 					{

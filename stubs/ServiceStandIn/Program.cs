@@ -196,6 +196,10 @@ namespace ServiceStandIn
 				case "UploadPartialFileWithPost":
 					Store(p, p["fname"], Convert.FromBase64String(p["filepart"]), p["final"] != "true");
 					return new object[] { Result(op, "OK") };
+				// The SQL updates of a product newer than the last one the caller has.
+				case "GetSqlUpdates":
+					return new object[] { Result(op, XDocument.Load(Path.Combine(data, "SqlUpdates.xml")).Root.Elements()
+						.Where(u => (string) u.Element("Product") == p["product"] && (int) u.Element("UpdateID") > int.Parse(p["lastUpdateID"])).ToArray()) };
 				// MagNET: the 94x specs, an XSLT file each in Specs.
 				case "GetSecureSpec":
 					return new object[] { Result(op, Base64(Path.Combine("Specs", int.Parse(p["specid"]) + ".xsl"))) };

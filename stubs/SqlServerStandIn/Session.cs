@@ -208,11 +208,7 @@ namespace SqlServerStandIn
 					{
 						List<object[]> rows = new List<object[]>();
 						while (r.Read())
-						{
-							object[] row = new object[r.FieldCount];
-							r.GetValues(row);
-							rows.Add(row);
-						}
+							rows.Add(Enumerable.Range(0, r.FieldCount).Select(i => Value(r, i)).ToArray());
 						Column[] cols = Enumerable.Range(0, r.FieldCount).Select(i => Column.For(r.GetName(i), r.GetDataTypeName(i), rows.Select(x => x[i]))).ToArray();
 						Values.Metadata(t, cols);
 						foreach (object[] row in rows)
@@ -238,12 +234,15 @@ namespace SqlServerStandIn
 			using (SqliteCommand c = new SqliteCommand(sql, db))
 			using (SqliteDataReader r = c.ExecuteReader())
 				while (r.Read())
-				{
-					object[] row = new object[r.FieldCount];
-					r.GetValues(row);
-					rows.Add(row);
-				}
+					rows.Add(Enumerable.Range(0, r.FieldCount).Select(i => Value(r, i)).ToArray());
 			return rows;
+		}
+
+		/// <summary>A value as its declared type gives it, else as the text SQLite holds (a date in another form).</summary>
+		static object Value(SqliteDataReader r, int i)
+		{
+			try { return r.GetValue(i); }
+			catch (FormatException) { return r.GetString(i); }
 		}
 
 		void Rpc(byte[] m)
@@ -294,6 +293,12 @@ namespace SqlServerStandIn
 				}
 			}
 			tds.Write(4, t.ToArray());
+		}
+
+		public void Exec(string sql)
+		{
+			using (SqliteCommand c = new SqliteCommand(sql, db))
+				c.ExecuteNonQuery();
 		}
 
 		/// <summary>The first value of a query, for the built-in procedures.</summary>

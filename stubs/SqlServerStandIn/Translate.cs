@@ -58,6 +58,22 @@ namespace SqlServerStandIn
 		public static string Sql(string sql, Session s)
 		{
 			sql = Regex.Replace(sql, @"\bN'", "'");
+			// Dates written m/d/yyyy (SQL Server's us_english reading) become ISO text, as stored.
+			sql = Regex.Replace(sql, @"'(\d{1,2})/(\d{1,2})/(\d{4})(?:\s+(\d{1,2}):(\d{2})(?::(\d{2}))?\s*([AP]M)?)?'", m =>
+			{
+				DateTime d = new DateTime(int.Parse(m.Groups[3].Value), int.Parse(m.Groups[1].Value), int.Parse(m.Groups[2].Value));
+				if (m.Groups[4].Success)
+				{
+					int h = int.Parse(m.Groups[4].Value);
+					if (m.Groups[7].Success) h = h % 12 + (m.Groups[7].Value == "PM" ? 12 : 0);
+					d = d.AddHours(h).AddMinutes(int.Parse(m.Groups[5].Value)).AddSeconds(m.Groups[6].Success ? int.Parse(m.Groups[6].Value) : 0);
+				}
+				return "'" + (string) Values.ToSqlite(d) + "'";
+			});
+			// Bracketed type names, [dbo]. owners and SQL Server's storage clauses.
+			sql = Regex.Replace(sql, @"\[dbo\]\.", "", I);
+			sql = Regex.Replace(sql, @"\[(" + string.Join("|", Types.Select(x => x.Split(':')[0])) + @")\]", "$1", I);
+			sql = Regex.Replace(sql, @"\b(NON)?CLUSTERED\b|\bON\s+\[PRIMARY\]", "", I);
 			// db.dbo.name and dbo.name: another database is attached under its name.
 			sql = Regex.Replace(sql, @"\b(\w+)\.dbo\.(\w+)\b", m =>
 			{
@@ -84,29 +100,44 @@ namespace SqlServerStandIn
 			return sql;
 		}
 
+		/// <summary>
+		/// A catalog view as a temporary table filled from SQLite's catalog, so that its columns
+		/// keep SQL Server's types (length is a smallint, xtype a tinyint).
+		/// </summary>
 		static string Catalog(string view, string schema, Session s)
 		{
 			string sch = "[" + (string.Equals(schema, s.Database, StringComparison.OrdinalIgnoreCase) ? "main" : schema) + "]";
 			if (sch != "[main]") s.Attach(schema);
-			string t = "lower(p.type)";
+			string t = "lower(p.type)", table = "temp.[" + view.ToLower() + "_" + sch.Trim('[', ']') + "]", columns, select;
 			switch (view.ToLower())
 			{
 				case "sysobjects":
-					return "(SELECT m.name AS name, m.rowid AS id, CASE m.type WHEN 'table' THEN 'U' ELSE 'V' END AS xtype, CASE m.type WHEN 'table' THEN 'U' ELSE 'V' END AS type, 1 AS uid FROM "
-						+ sch + ".sqlite_master m WHERE m.type IN ('table','view') AND m.name NOT LIKE 'sqlite%')";
+					columns = "name sysname, id int, xtype char(2), type char(2), uid smallint";
+					select = "SELECT m.name, m.rowid, CASE m.type WHEN 'table' THEN 'U' ELSE 'V' END, CASE m.type WHEN 'table' THEN 'U' ELSE 'V' END, 1 FROM "
+						+ sch + ".sqlite_master m WHERE m.type IN ('table','view') AND m.name NOT LIKE 'sqlite%'";
+					break;
 				case "syscolumns":
 					string xtype = "CASE " + string.Concat(Types.OrderByDescending(x => x.Length).Select(x => x.Split(':')).Select(x => "WHEN " + t + " LIKE '" + x[0] + "%' THEN " + x[1] + " ")) + "ELSE 167 END";
 					string length = "CASE WHEN " + t + " LIKE '%char%' OR " + t + " LIKE '%binary%' THEN CAST(substr(p.type, instr(p.type, '(') + 1) AS INTEGER) * (CASE WHEN " + t + " LIKE 'n%' THEN 2 ELSE 1 END) "
 						+ "WHEN " + t + " LIKE '%bigint%' OR " + t + " LIKE '%money%' OR " + t + " LIKE '%datetime%' OR " + t + " LIKE 'float%' THEN 8 WHEN " + t + " LIKE '%smallint%' THEN 2 "
 						+ "WHEN " + t + " LIKE '%tinyint%' OR " + t + " LIKE 'bit%' THEN 1 WHEN " + t + " LIKE '%int%' OR " + t + " LIKE 'real%' THEN 4 WHEN " + t + " LIKE 'decimal%' OR " + t + " LIKE 'numeric%' THEN 9 ELSE 16 END";
-					return "(SELECT p.name AS name, m.rowid AS id, p.cid + 1 AS colid, p.cid + 1 AS colorder, " + xtype + " AS xtype, " + length + " AS length FROM "
-						+ sch + ".sqlite_master m JOIN pragma_table_info(m.name, '" + sch.Trim('[', ']') + "') p WHERE m.type IN ('table','view'))";
+					columns = "name sysname, id int, colid smallint, colorder smallint, xtype tinyint, length smallint";
+					select = "SELECT p.name, m.rowid, p.cid + 1, p.cid + 1, " + xtype + ", " + length + " FROM "
+						+ sch + ".sqlite_master m JOIN pragma_table_info(m.name, '" + sch.Trim('[', ']') + "') p WHERE m.type IN ('table','view')";
+					break;
 				case "systypes":
-					return "(" + string.Join(" UNION ALL ", Types.Select(x => x.Split(':')).Select(x => "SELECT '" + x[0] + "' AS name, " + x[1] + " AS xtype")) + ")";
+					columns = "name sysname, xtype tinyint";
+					select = string.Join(" UNION ALL ", Types.Select(x => x.Split(':')).Select(x => "SELECT '" + x[0] + "', " + x[1]));
+					break;
 				case "sysdatabases":
-					return "(" + string.Join(" UNION ALL ", s.Databases().Select(d => "SELECT '" + d.Replace("'", "''") + "' AS name")) + ")";
+					columns = "name sysname";
+					select = string.Join(" UNION ALL ", s.Databases().Select(d => "SELECT '" + d.Replace("'", "''") + "'"));
+					break;
+				default:
+					return null;
 			}
-			return null;
+			s.Exec("DROP TABLE IF EXISTS " + table + "; CREATE TABLE " + table + " (" + columns + "); INSERT INTO " + table + " " + select);
+			return table;
 		}
 	}
 }

@@ -118,7 +118,8 @@ namespace Syvetix.DorteLio
                 string log = "";
                 if (!markAppliedOnly)
                 {
-                    List<string> updateSqlList = new List<string>(updateSql.Split(";".ToCharArray()));
+                    // Blank pieces, such as after a final ';', are not statements.
+                    List<string> updateSqlList = new List<string>(updateSql.Split(";".ToCharArray())).FindAll(x => x.Trim().Length > 0);
                     try
                     {
                         applied = SqlUtils.Update(con, checkSql, checkValue, updateSqlList);
@@ -206,17 +207,21 @@ namespace Syvetix.DorteLio
         public SqlUpdater(string sqlConnectionString) : this() { SetConnection(sqlConnectionString); }
 
         public SqlUpdater(string product, DatabaseType type, SqlConnection con)
-            : this(con)
+            : this()
         {
+            // Set before the connection, whose setup fetches and lists this product's updates.
             this.product = product;
             this.type = type;
+            SetConnection(con);
         }
 
         public SqlUpdater(string product, DatabaseType type, string sqlConnnectionString)
-            : this(sqlConnnectionString)
+            : this()
         {
+            // Set before the connection, whose setup fetches and lists this product's updates.
             this.product = product;
             this.type = type;
+            SetConnection(sqlConnnectionString);
         }
 
         private void InstallGSSQLUPDATES()
