@@ -150,4 +150,83 @@ public class SqlTests : IClassFixture<SqlFixture>
 		Assert.Equal(new[] { "Pay", "2024", "NAME", "Marie" }, new[] { 0, 1, 3, 4 }.Select(i => book.GetSheetAt(0).GetRow(i).GetCell(0).StringCellValue));
 		Assert.Contains("52,000.50", book.GetSheetAt(0).GetRow(4).GetCell(1).StringCellValue);
 	}
+
+	/// <summary>A Great Plains company: DYNAMICS lists it, its payroll tables hold a quarter of checks.</summary>
+	string GreatPlainsCompany()
+	{
+		string company = "GP" + Guid.NewGuid().ToString("N").Substring(0, 4);
+		SqlConnection dyn = sql.Open("DYNAMICS");
+		if (!SqlUtils.TableExists("SY01500", dyn))
+		{
+			SqlUtils.ExecuteNonQuery("CREATE TABLE SY01500 (INTERID varchar(5), CMPNYNAM varchar(64), CMPANYID smallint)", dyn);
+			SqlUtils.ExecuteNonQuery("CREATE TABLE DU000020 (companyID smallint, versionMajor int, versionMinor int, versionBuild int)", dyn);
+		}
+		int id = SqlUtils.ExecuteScalarInt("SELECT COUNT(*) FROM SY01500", dyn) + 1;
+		SqlUtils.ExecuteNonQuery("INSERT INTO SY01500 (INTERID, CMPNYNAM, CMPANYID) VALUES ('" + company + "', 'Fabrikam Canada   ', " + id + ")", dyn);
+		SqlUtils.ExecuteNonQuery("INSERT INTO DU000020 (companyID, versionMajor, versionMinor, versionBuild) VALUES (" + id + ", 10, 0, 1061)", dyn);
+
+		SqlConnection gp = sql.Open(company);
+		string[] monthly = { "FICASSWG", "FICASS_Tips", "FICAMWGS", "FICAMed_TIPS", "FICASSWH", "FICASS_Tax_On_Tips", "FICAMWDG", "FICAMed_Tax_On_Tips", "Uncollected_FICASS_Tax",
+			"Uncollected_FICAMed_Tax", "GROSWAGS", "Reported_Tips12", "Charged_Tips12", "FDWTHLDG", "Federal_Tax_On_Tips" };
+		string script = Path.GetTempFileName();
+		File.WriteAllText(script, "CREATE TABLE UPR00100 (EMPLOYID varchar(15), DEPRTMNT varchar(6), LOCATNID varchar(15))\n"
+			+ "CREATE TABLE UPR00900 (EMPLOYID varchar(15), YEAR1 smallint, " + string.Join(", ", monthly.SelectMany(c => new[] { 4, 5, 6 }.Select(m => c + "_" + m + " numeric(19,5)"))) + ")\n"
+			+ "CREATE TABLE UPR00901 (EMPLOYID varchar(15), YEAR1 smallint)\n"
+			+ "CREATE TABLE UPR30100 (EMPLOYID varchar(15), CHEKDATE datetime, FDWDGPRN numeric(19,5), FICAMWPR numeric(19,5), FCASWPR numeric(19,5), Uncollected_FICASS_TaxP numeric(19,5), Uncollected_FICAMed_TaxP numeric(19,5), ADEICPMT numeric(19,5))\n"
+			+ "CREATE TABLE UPR30300 (EMPLOYID varchar(15), CHEKDATE datetime, YEAR1 smallint, PAYROLCD varchar(6), UPRTRXAM numeric(19,5), PYRLRTYP smallint, PAYADVNC smallint)\n"
+			+ "CREATE TABLE UPR00400 (EMPLOYID varchar(15), PAYRCORD varchar(6), PAYTYPE smallint)\n"
+			+ "CREATE TABLE UPR00500 (EMPLOYID varchar(15), DEDUCTON varchar(6), SFRFEDTX tinyint)\n"
+			+ "CREATE TABLE UPR00600 (EMPLOYID varchar(15), BENEFIT varchar(6), SBJTFDTX tinyint, W2BXNMBR tinyint)\nGO\n");
+		SqlUtils.ExecuteSqlFile(script, gp);
+		foreach (string e in new[] { "E1", "E2", "E3" })
+		{
+			SqlUtils.TableInsert("UPR00100", new[] { new SqlParameter("EMPLOYID", e), new SqlParameter("DEPRTMNT", "OPS"), new SqlParameter("LOCATNID", "TOR") }, gp);
+			List<SqlParameter> sum = new List<SqlParameter> { new SqlParameter("EMPLOYID", e), new SqlParameter("YEAR1", 2024) };
+			foreach (string c in monthly)
+				foreach (int m in new[] { 4, 5, 6 })
+				{
+					decimal v = e == "E3" ? 0 : c == "GROSWAGS" ? 3000 : c == "FICASSWG" || c == "FICAMWGS" ? 3000 : c == "FDWTHLDG" ? (e == "E1" ? 400 : 250) : c == "FICASSWH" ? 186 : c == "FICAMWDG" ? 43.5m : 0;
+					sum.Add(new SqlParameter(c + "_" + m, v));
+				}
+			SqlUtils.TableInsert("UPR00900", sum, gp);
+		}
+		foreach (string d in new[] { "2024-04-15", "2024-05-15", "2024-06-28" })
+			SqlUtils.ExecuteNonQuery("INSERT INTO UPR30100 VALUES ('E1', '" + d + "', 400, 43.5, 186, 0, 0, 0)", gp);
+		SqlUtils.ExecuteNonQuery("INSERT INTO UPR30100 VALUES ('E2', '2024-06-28', 250, 43.5, 186, 0, 0, 0)", gp);
+		SqlUtils.ExecuteNonQuery("INSERT INTO UPR00400 VALUES ('E1', 'PEN', 11)", gp);
+		SqlUtils.ExecuteNonQuery("INSERT INTO UPR30300 VALUES ('E1', '2024-05-15', 2024, 'PEN', 500, 1, 0)", gp);
+		SqlUtils.ExecuteNonQuery("INSERT INTO UPR00600 VALUES ('E1', 'CAR', 1, 0)", gp);
+		SqlUtils.ExecuteNonQuery("INSERT INTO UPR30300 VALUES ('E1', '2024-06-28', 2024, 'CAR', 100, 3, 0)", gp);
+		SqlUtils.ExecuteNonQuery("INSERT INTO UPR00500 VALUES ('E2', 'RRSP', 1)", gp);
+		SqlUtils.ExecuteNonQuery("INSERT INTO UPR30300 VALUES ('E2', '2024-04-15', 2024, 'RRSP', 200, 2, 0)", gp);
+		return company;
+	}
+
+	[Fact]
+	public void GreatPlainsQuarterPasswordNameAndVersion()
+	{
+		string company = GreatPlainsCompany();
+		GreatPlains.Calculate941 q = new GreatPlains.Calculate941(sql.For(company), 2, 2024, false);
+		Assert.Equal(2, q.Total941Employees);
+		Assert.Equal(18000m - 500m + 100m - 200m, q.Total941Wages);
+		Assert.Equal(3 * 400m + 3 * 250m, q.Total941IncomeTaxWithheld);
+		Assert.Equal(18000m, q.TaxableSocialSecurityWages);
+		Assert.Equal(new[] { 859m, 859m, 1568m }, new[] { q.FirstMonthLiability, q.SecondMonthLiability, q.ThirdMonthLiability });
+
+		File.AppendAllText(Path.Combine(sql.Data, "logins.txt"), "GPUSER=" + new GPCrypto.SQLPasswordMethodClass().Encrypt("payroll") + "\n");
+		string lastpass = Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "lastpass.dat");
+		File.Delete(lastpass);
+		try
+		{
+			Assert.Equal(new GPCrypto.SQLPasswordMethodClass().Encrypt("payroll"), GreatPlains.GetDecryptedPassword(sql.Server, company, "GPUSER", "payroll"));
+			Assert.Equal("GPCrypto", File.ReadAllText(lastpass).Trim());
+			Assert.Equal("Secret1", GreatPlains.GetDecryptedPassword(sql.Server, company, "sa", "Secret1"));
+			Assert.ThrowsAny<Exception>(() => GreatPlains.GetDecryptedPassword(sql.Server, company, "GPUSER", "wrong"));
+		}
+		finally { File.Delete(lastpass); }
+
+		SqlConnection con = sql.Open(company);
+		Assert.Equal("Fabrikam Canada", GreatPlains.GPCompanyName(con));
+		Assert.Equal("10.0.1061", GreatPlains.GetVersion(sql.Open(company)).ToString());
+	}
 }
