@@ -22,7 +22,6 @@ public class EFileTests
 		typeof(LinkLabel).GetMethod("OnLinkClicked", BindingFlags.NonPublic | BindingFlags.Instance).Invoke(l, new object[] { new LinkLabelLinkClickedEventArgs(l.Links[0]) });
 	}
 
-	static Control[] All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))).ToArray(); }
 
 	static string Page(Form f) { return new[] { "EFileT4s", "EFileTotals" }.Single(n => f.Controls.Find(n, true).Any(c => c.Visible)); }
 
@@ -47,10 +46,10 @@ public class EFileTests
 		{
 			if (f != wizard)
 			{
-				Button save = All(f).OfType<Button>().FirstOrDefault(b => b.Text == "Save");
+				Button save = Ui.All(f).OfType<Button>().FirstOrDefault(b => b.Text == "Save");
 				if (save != null)
 				{
-					All(f).OfType<ComboBox>().First(c => c.Text == "001.xml").Text = copy;
+					Ui.All(f).OfType<ComboBox>().First(c => c.Text == "001.xml").Text = copy;
 					save.PerformClick();
 				}
 				return true;
@@ -60,7 +59,7 @@ public class EFileTests
 			Ui.Find<Button>(f, "bNext").PerformClick();
 			pages.Add(Page(f));
 			fetched = File.GetLastWriteTimeUtc(Filer);
-			shown = All(f).OfType<AxWebBrowser>().Single().DocumentText;
+			shown = Ui.All(f).OfType<AxWebBrowser>().Single().DocumentText;
 			printed = Printer.Text(() => Click(Ui.Find<LinkLabel>(f, "llPrint")));
 			Click(Ui.Find<LinkLabel>(f, "llSave"));
 			Ui.Find<Button>(f, "bBack").PerformClick();
@@ -99,7 +98,7 @@ public class EFileTests
 			message = Ui.Find<Label>(f, "lValidationErrors").Text;
 			Click(Ui.Find<LinkLabel>(f, "llViewErrors"));
 			WebInfoPage shown = Application.OpenForms.OfType<WebInfoPage>().Single(w => w.Text == "T4 Errors");
-			popup = All(shown).OfType<AxWebBrowser>().Single().DocumentText;
+			popup = Ui.All(shown).OfType<AxWebBrowser>().Single().DocumentText;
 			shown.Close();
 			return false;
 		});
@@ -146,7 +145,7 @@ public class EFileTests
 			WebUtils.ShowWebPopup("first\nline", "Note", false, false, "k", true);
 			WebUtils.ShowWebPopup(page, "Note", false, false, "k");
 			windows = Application.OpenForms.OfType<WebInfoPage>().Count(w => w.Text == "Note");
-			texts.Add(All(Application.OpenForms.OfType<WebInfoPage>().Single(w => w.Text == "Note")).OfType<AxWebBrowser>().Single().DocumentText);
+			texts.Add(Ui.All(Application.OpenForms.OfType<WebInfoPage>().Single(w => w.Text == "Note")).OfType<AxWebBrowser>().Single().DocumentText);
 			printed = Printer.Text(() => WebUtils.PrintWebPage(page, "Report"));
 			Application.OpenForms.OfType<WebInfoPage>().ToList().ForEach(w => w.Close());
 		});

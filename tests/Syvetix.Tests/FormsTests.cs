@@ -38,13 +38,12 @@ public static class Printer
 	/// <summary>Accepts a print dialog by its OK button.</summary>
 	public static bool Accept(Form f)
 	{
-		Button ok = All(f).OfType<Button>().FirstOrDefault(b => b.Text == "OK");
+		Button ok = Ui.All(f).OfType<Button>().FirstOrDefault(b => b.Text == "OK");
 		if (ok == null) return false;
 		ok.PerformClick();
 		return true;
 	}
 
-	static Control[] All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))).ToArray(); }
 }
 
 [Collection("service")]

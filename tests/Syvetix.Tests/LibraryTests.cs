@@ -13,13 +13,6 @@ using Xunit;
 [Collection("service")]
 public class LibraryTests
 {
-	static string TempDir()
-	{
-		string dir = Path.Combine(Path.GetTempPath(), "lib-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dir);
-		return dir;
-	}
-
 	static string Read(string path)
 	{
 		using (StreamReader r = new StreamReader(new FileStream(path, FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
@@ -29,7 +22,7 @@ public class LibraryTests
 	[Fact]
 	public void LoggerRotatesOldLogsWritesExceptionChainsAndFallsBackToThePidName()
 	{
-		string dir = TempDir(), log = Path.Combine(dir, "app.log");
+		string dir = Ui.TempDir(), log = Path.Combine(dir, "app.log");
 		File.WriteAllText(log, "first");
 		File.WriteAllText(log + ".old", "older");
 		typeof(Logger).GetField("triedtoarchive", BindingFlags.NonPublic | BindingFlags.Static).SetValue(null, false);
@@ -131,7 +124,7 @@ public class LibraryTests
 	[Fact]
 	public void ProductSettingsComeFromTheRegistryThemeAndUpdater()
 	{
-		string core = TempDir(), bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
+		string core = Ui.TempDir(), bin = AppDomain.CurrentDomain.BaseDirectory.TrimEnd('/');
 		File.WriteAllText(Path.Combine(core, "theme.xml"), "<?xml version=\"1.0\"?>\n<GSCTheme><Brand CompanyName=\"Maple Payroll\" ProductName=\"T4 Centre\">true</Brand><Off CompanyName=\"Ignored\">false</Off></GSCTheme>");
 		string args = Path.Combine(bin, "SyvetixUpdater.args");
 		File.Delete(args);
@@ -156,7 +149,7 @@ public class LibraryTests
 	[Fact]
 	public void BuildLogBecomesAnHtmlReportGroupedByCompanyAndEmployee()
 	{
-		string dir = TempDir() + "/";
+		string dir = Ui.TempDir() + "/";
 		File.WriteAllText(dir + "msgs.log",
 			"Submitter [TIN: 1]~Company [EIN: 123456789]\nERROR~CompanyName~has no value or default value\n-\n" +
 			"Company [EIN: 123456789]~Employee [SSN: 123456789]\nERROR~SSN~has no value or default value\n-\n" +

@@ -54,6 +54,17 @@ public static class Ui
 		return seen;
 	}
 
+	/// <summary>Every control inside c, at any depth.</summary>
+	public static Control[] All(Control c) { return c.Controls.Cast<Control>().SelectMany(x => new[] { x }.Concat(All(x))).ToArray(); }
+
+	/// <summary>A new empty folder for a test's files.</summary>
+	public static string TempDir()
+	{
+		string dir = Path.Combine(Path.GetTempPath(), "t-" + Guid.NewGuid().ToString("N"));
+		Directory.CreateDirectory(dir);
+		return dir;
+	}
+
 	public static T Find<T>(Control root, string name) where T : Control
 	{
 		return (T) root.Controls.Find(name, true).First();

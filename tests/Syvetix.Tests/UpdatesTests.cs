@@ -15,18 +15,11 @@ public class UpdatesTests
 	readonly ServiceFixture service;
 	public UpdatesTests(ServiceFixture service) { this.service = service; }
 
-	static string TempDir()
-	{
-		string dir = Path.Combine(Path.GetTempPath(), "upd-" + Guid.NewGuid().ToString("N"));
-		Directory.CreateDirectory(dir);
-		return dir;
-	}
-
 	[Fact]
 	public void AnOlderFolderGetsTheServersFileAndACurrentOneNeedsNothing()
 	{
 		string server = Path.Combine(service.Data, "Updates", "T4Wizard", "rates.xml");
-		string old = TempDir(), current = TempDir();
+		string old = Ui.TempDir(), current = Ui.TempDir();
 		File.WriteAllText(Path.Combine(old, "rates.xml"), "<Rates Year=\"2023\" />");
 		File.SetLastWriteTime(Path.Combine(old, "rates.xml"), DateTime.Now.AddDays(-2));
 		File.Copy(server, Path.Combine(current, "rates.xml"));
@@ -49,7 +42,7 @@ public class UpdatesTests
 	[Fact]
 	public void ProgramsCompareByVersionOtherFilesByTimeAndSqlNeedsADatabase()
 	{
-		string dir = TempDir();
+		string dir = Ui.TempDir();
 		File.Copy(Path.Combine(service.Data, "T4EFiler.dll"), Path.Combine(dir, "PLUGIN.DLL"));
 		NeededUpdate build = NeededUpdate.GetIfNeeded(Server("PLUGIN.DLL", 1, 0, 1), dir, "p", null);
 		Assert.True(build != null && build.istransparent);
@@ -65,7 +58,7 @@ public class UpdatesTests
 	[Fact]
 	public void HistorySaysWhenToCheckAgainAndUpdateProPutsUpdatesInPlace()
 	{
-		string dir = TempDir();
+		string dir = Ui.TempDir();
 		RegistryKey key = Registry.LocalMachine.CreateSubKey("SOFTWARE\\Syvetix");
 		try
 		{
@@ -88,7 +81,7 @@ public class UpdatesTests
 	[Fact]
 	public void UploadsArriveWholeOneByOneAndInParts()
 	{
-		string dir = TempDir(), a = Path.Combine(dir, "a.txt");
+		string dir = Ui.TempDir(), a = Path.Combine(dir, "a.txt");
 		File.WriteAllText(a, "alpha file");
 		byte[] big = Encoding.ASCII.GetBytes(string.Concat(Enumerable.Repeat("0123456789", 100)));
 		string uploads = Path.Combine(service.Data, "Uploads");
