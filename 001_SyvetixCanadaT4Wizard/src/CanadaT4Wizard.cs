@@ -83,11 +83,9 @@ namespace Syvetix.CanadaT4Wizard
 				state.MaxEmployees = regformstuff.maxemps;
 				state.XmlFile = xmlfile;
 				state.GSFFile = gsffile;
-				// Output paths sit beside the GSF file, so gsffile must include a directory; with
-				// a bare file name GetDirectoryName returns an empty string and these resolve to
-				// "\001.xml" at the drive root.
-				state.T4File = Path.GetDirectoryName(gsffile) + "\\001.xml";
-				state.TotalsFile = Path.GetDirectoryName(gsffile) + "\\totals.html";
+				// Output paths sit beside the GSF file; a bare file name is in the current folder.
+				state.T4File = Path.GetDirectoryName(Path.GetFullPath(gsffile)) + "\\001.xml";
+				state.TotalsFile = Path.GetDirectoryName(Path.GetFullPath(gsffile)) + "\\totals.html";
 				state.Year = year;
 			}
 			catch(Exception e)
@@ -191,7 +189,7 @@ namespace Syvetix.CanadaT4Wizard
 			if(!init)
 			{
 				MessageBox.Show("You must properly initialize the Canadian T4 Wizard before it can be started.", "No Initialization", MessageBoxButtons.OK, MessageBoxIcon.Hand);
-				Logger.WriteToLog("The Canandian T4 Wizard was started (Show or ShowDialog on) before the function Init() was called. It will be shut down.");
+				Logger.WriteToLog("The Canadian T4 Wizard was started (Show or ShowDialog on) before the function Init() was called. It will be shut down.");
 				Close();
 			}
 		}

@@ -295,9 +295,9 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 				}
 				else
 				{
-					Logger.WriteToLog( "T4 XML Data Filed did not exist" );
+					Logger.WriteToLog( "T4 XML Data File did not exist" );
 					lStatus.Text = "Completed with Errors";
-					lError.Text = "The T4 data file did not exist of was invalid.";
+					lError.Text = "The T4 data file did not exist or was invalid.";
 					return;
 				}
 			}

@@ -174,7 +174,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 			this.Controls.Add(this.panHaveNoT4s);
 			this.Name = "EFileT4s";
 			this.Size = new System.Drawing.Size(536, 283);
-			this.WizDescription = "Create a T4 EFile for to be submitted to the Canada Revenue Agency.";
+			this.WizDescription = "Create a T4 EFile to be submitted to the Canada Revenue Agency.";
 			this.WizTitle = "Create T4 EFile";
 			this.panHaveT4s.ResumeLayout(false);
 			this.panHaveT4s.PerformLayout();

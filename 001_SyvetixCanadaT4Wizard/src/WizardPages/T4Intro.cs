@@ -174,7 +174,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 			// stays put if it is missing.
 			if ((state.EFileT4s || state.EditT4s) && !(File.Exists(state.GSFFile)))
 			{
-				MessageBox.Show("You must first create T4s before you can view of file them.  Choose 'Create a New Set of T4s' "
+				MessageBox.Show("You must first create T4s before you can view or file them.  Choose 'Create a New Set of T4s' "
 					+ "to create viewable T4s.", "No Previously Created T4s", MessageBoxButtons.OK, MessageBoxIcon.Exclamation );
 				return false;
 			}
