@@ -1,4 +1,5 @@
 using System;
+using System.Collections.Generic;
 using System.IO;
 using System.Linq;
 using System.Text;
@@ -85,14 +86,19 @@ public class CreateT4sTests
 		CanadaT4Wizard wizard = WizardTests.Licensed(out state);
 		File.Copy(Sample, state.XmlFile);
 		string status = null, error = null;
-		Ui.Run(() => wizard.ShowDialog(), f =>
+		bool stayed = false;
+		List<string> seen = Ui.Run(() => wizard.ShowDialog(), f =>
 		{
 			Ui.Find<Button>(f, "bNext").PerformClick();
 			Ui.Find<Button>(f, "bCreateT4s").PerformClick();
 			status = Ui.Find<Label>(f, "lStatus").Text;
 			error = Ui.Find<Label>(f, "lError").Text;
+			Ui.Find<Button>(f, "bFinish").PerformClick();
+			stayed = f.Visible;
 			return false;
 		});
+		Assert.StartsWith("Not Created: You have not yet created your T4s.", seen.Single());
+		Assert.True(stayed);
 		Assert.Equal("Completed with Errors", status);
 		Assert.Equal("Unexpected errors occured attempting to create T4s.", error);
 		Assert.False(File.Exists(state.GSFFile));
