@@ -42,6 +42,7 @@ public class EFileTests
 		List<string> pages = new List<string>();
 		string shown = null, printed = null;
 		DateTime fetched = DateTime.MinValue, again = DateTime.MinValue;
+		bool noT4s = false;
 		List<string> seen = Ui.Run(() => wizard.ShowDialog(), f =>
 		{
 			if (f != wizard)
@@ -67,11 +68,15 @@ public class EFileTests
 			Ui.Find<Button>(f, "bNext").PerformClick();
 			pages.Add(Page(f));
 			again = File.GetLastWriteTimeUtc(Filer);
+			File.Delete(state.GSFFile);
+			Ui.Find<Button>(f, "bBack").PerformClick();
+			noT4s = Ui.Find<Panel>(f, "panHaveNoT4s").Visible && !Ui.Find<Button>(f, "bNext").Enabled;
 			return false;
 		});
 		Assert.Empty(seen);
 		Assert.Equal(new[] { "EFileTotals", "EFileT4s", "EFileTotals" }, pages);
 		Assert.Equal(fetched, again);
+		Assert.True(noT4s);
 		Assert.Equal(2, state.Employees);
 		string xml = File.ReadAllText(state.T4File);
 		Assert.Contains("\n  <T4>", xml);
