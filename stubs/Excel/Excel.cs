@@ -56,7 +56,6 @@ namespace Microsoft.Office.Interop.Excel
 			using (FileStream fs = File.OpenRead(filename))
 				book = WorkbookFactory.Create(fs);
 			Workbook wb = new Workbook(app, book);
-			wb.FileName = filename;
 			list.Add(wb);
 			return wb;
 		}
@@ -66,7 +65,6 @@ namespace Microsoft.Office.Interop.Excel
 	{
 		internal Application app;
 		internal IWorkbook book;
-		internal string FileName;
 		public Sheets Sheets;
 
 		internal Workbook(Application app, IWorkbook book)
@@ -89,7 +87,6 @@ namespace Microsoft.Office.Interop.Excel
 				target = Copy(book, new XSSFWorkbook());
 			using (FileStream fs = File.Create(name))
 				target.Write(fs);
-			FileName = name;
 		}
 
 		public void Close(object saveChanges, object filename, object routeWorkbook)

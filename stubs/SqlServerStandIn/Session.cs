@@ -16,7 +16,6 @@ namespace SqlServerStandIn
 		SqliteConnection db;
 		string database = "master";
 		HashSet<string> attached = new HashSet<string>(StringComparer.OrdinalIgnoreCase);
-		static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
 		public Session(Stream s, string data)
 		{
@@ -97,7 +96,7 @@ namespace SqlServerStandIn
 			if (catalog.Length > 0) database = catalog;
 			Open(database);
 			t.EnvChange(1, Encoding.Unicode.GetBytes(database), Encoding.Unicode.GetBytes("master"));
-			t.EnvChange(7, Collation, new byte[0]);
+			t.EnvChange(7, Values.Collation, new byte[0]);
 			t.EnvChange(2, Encoding.Unicode.GetBytes("us_english"), new byte[0]);
 			Tokens ack = new Tokens();
 			ack.B(1); ack.Bytes(new byte[] { 0x74, 0, 0, 4 }); ack.BVarchar("Microsoft SQL Server"); ack.Bytes(new byte[] { 15, 0, 7, 0xD0 });
@@ -191,7 +190,7 @@ namespace SqlServerStandIn
 			if (Translate.IsCursorLoop(text))
 			{
 				foreach (string select in Translate.CursorSelects(text))
-					foreach (object[] row in Rows(Translate.Sql(select, this), null))
+					foreach (object[] row in Rows(Translate.Sql(select, this)))
 						Statement((string) row[0], null, new Tokens(), done, 0);
 				t.Done(done, more, 0);
 				return;
@@ -206,9 +205,7 @@ namespace SqlServerStandIn
 				{
 					if (r.FieldCount > 0)
 					{
-						List<object[]> rows = new List<object[]>();
-						while (r.Read())
-							rows.Add(Enumerable.Range(0, r.FieldCount).Select(i => Value(r, i)).ToArray());
+						List<object[]> rows = ReadAll(r);
 						Column[] cols = Enumerable.Range(0, r.FieldCount).Select(i => Column.For(r.GetName(i), r.GetDataTypeName(i), rows.Select(x => x[i]))).ToArray();
 						Values.Metadata(t, cols);
 						foreach (object[] row in rows)
@@ -228,13 +225,18 @@ namespace SqlServerStandIn
 			}
 		}
 
-		List<object[]> Rows(string sql, List<Param> ps)
+		List<object[]> Rows(string sql)
 		{
-			List<object[]> rows = new List<object[]>();
 			using (SqliteCommand c = new SqliteCommand(sql, db))
 			using (SqliteDataReader r = c.ExecuteReader())
-				while (r.Read())
-					rows.Add(Enumerable.Range(0, r.FieldCount).Select(i => Value(r, i)).ToArray());
+				return ReadAll(r);
+		}
+
+		static List<object[]> ReadAll(SqliteDataReader r)
+		{
+			List<object[]> rows = new List<object[]>();
+			while (r.Read())
+				rows.Add(Enumerable.Range(0, r.FieldCount).Select(i => Value(r, i)).ToArray());
 			return rows;
 		}
 

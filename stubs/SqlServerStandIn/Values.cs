@@ -152,7 +152,8 @@ namespace SqlServerStandIn
 
 	public static class Values
 	{
-		static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
+		/// <summary>Latin1_General_CI_AS, the collation of every string the stand-in sends.</summary>
+		public static readonly byte[] Collation = { 0x09, 0x04, 0xD0, 0x00, 0x34 };
 
 		/// <summary>A parameter or stored value as SQLite keeps it: dates as text, decimals as reals.</summary>
 		public static object ToSqlite(object v)
