@@ -39,7 +39,7 @@ public class CreateT4sTests
 		Assert.Equal("046454286", forms[0].SelectSingleNode("FormBox[@BoxID='SIN']").InnerText);
 		Assert.Equal("38500.50", forms[1].SelectSingleNode("FormBox[@BoxID='Box14']").InnerText);
 		Assert.Equal("Maple Leaf Bakery Ltd.", forms[1].SelectSingleNode("FormBox[@BoxID='EmployerName']").InnerText);
-		Assert.Equal("", forms[1].SelectSingleNode("FormBox[@BoxID='Box26']").InnerText);
+		Assert.Equal("38500.50", forms[1].SelectSingleNode("FormBox[@BoxID='Box26']").InnerText);
 		Assert.Equal("Box14~0~+", ((XmlElement) forms[1].SelectSingleNode("FormBox[@BoxID='Box26']")).GetAttribute("Equation"));
 		Assert.Equal(new object[] { 31, "T4", 10, "77" }, new object[] { sfri.parentcompid, sfri.formtaxtype, sfri.maxemps, sfri.theirid });
 	}

@@ -82,6 +82,8 @@ public class EFileTests
 		Assert.Contains("\n  <T4>", xml);
 		Assert.Equal(2, xml.Split(new[] { "<T4Slip>" }, StringSplitOptions.None).Length - 1);
 		Assert.Contains("<tot_empt_incamt>90500.50</tot_empt_incamt>", xml);
+		Assert.Contains("<cpp_qpp_ern_amt>38500.50</cpp_qpp_ern_amt>", xml);
+		Assert.Contains("<tot_cpp_qpp_ern_amt>90500.50</tot_cpp_qpp_ern_amt>", xml);
 		Assert.Contains("Employment income\t90500.50", shown);
 		Assert.Contains("90500.50", printed);
 		Assert.Equal(xml, File.ReadAllText(copy));

@@ -2,12 +2,14 @@ using System;
 using System.IO;
 using System.Text;
 using System.Xml;
+using Syvetix.Cosmos;
 
 namespace Syvetix.DorteLio
 {
 	/// <summary>
 	/// Builds a packed forms file (.gsf) from a data XML: one form per employee record, its boxes
-	/// from the form's spec and their values from the record by each box's Map name.
+	/// from the form's spec and their values from the record by each box's Map name, as the form
+	/// gives them (formatted, computed boxes computed).
 	/// </summary>
 	public class GSFCreator
 	{
@@ -48,8 +50,11 @@ namespace Syvetix.DorteLio
 					form = f;
 			if (form == null)
 				throw new Exception("There is no " + formType + " form for " + year + ".");
+			byte[] specBytes = service.GetCanadaFormSpec(WebKey, form.CanadaFormID);
 			XmlDocument spec = new XmlDocument();
-			spec.Load(new MemoryStream(service.GetCanadaFormSpec(WebKey, form.CanadaFormID)));
+			spec.Load(new MemoryStream(specBytes));
+			XmlNodeList boxes = spec.SelectNodes("//FormBox");
+			MetaBox calc = new MetaBox();
 
 			XmlNode employer = data.SelectSingleNode("//Employer");
 			MemoryStream ms = new MemoryStream();
@@ -57,6 +62,15 @@ namespace Syvetix.DorteLio
 			w.WriteStartElement("Forms");
 			foreach (XmlElement employee in employees)
 			{
+				BoxInfo[] values = new BoxInfo[boxes.Count];
+				XmlTextReader xtr = new XmlTextReader(new MemoryStream(specBytes));
+				for (int i = 0; xtr.ReadToFollowing("FormBox"); i++)
+				{
+					values[i] = new BoxInfo(xtr);
+					values[i].val = MapValue(((XmlElement) boxes[i]).GetAttribute("Map"), employee, employer);
+				}
+				calc.ClearBoxes();
+				calc.AddBoxInfos(new BoxInfo[0], values);
 				w.WriteStartElement("Form");
 				w.WriteAttributeString("FormID", form.CanadaFormID.ToString());
 				w.WriteAttributeString("FormName", form.FormName);
@@ -64,12 +78,12 @@ namespace Syvetix.DorteLio
 				w.WriteAttributeString("Year", year.ToString());
 				w.WriteStartElement("Page");
 				w.WriteAttributeString("Number", "1");
-				foreach (XmlElement box in spec.SelectNodes("//FormBox"))
+				for (int i = 0; i < boxes.Count; i++)
 				{
 					w.WriteStartElement("FormBox");
-					foreach (XmlAttribute a in box.Attributes)
+					foreach (XmlAttribute a in boxes[i].Attributes)
 						w.WriteAttributeString(a.Name, a.Value);
-					w.WriteString(MapValue(box.GetAttribute("Map"), employee, employer));
+					w.WriteString(values[i].val);
 					w.WriteEndElement();
 				}
 				w.WriteEndElement();
