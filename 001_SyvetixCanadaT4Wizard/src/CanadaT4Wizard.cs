@@ -33,7 +33,7 @@ namespace Syvetix.CanadaT4Wizard
 			InitializeComponent();
 			wControl.LookLikeLongHornAbout();
 			wControl.DefaultThumbnail = null;
-			Logger.StartLoggingIfNot("CanadaT4Wizard.log");
+			Logger.StartLogging("CanadaT4Wizard.log");
 			state = new T4State();
 			factory = new T4Factory(state);
 			wControl.Init(factory);

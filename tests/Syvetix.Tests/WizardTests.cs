@@ -60,6 +60,8 @@ public class WizardTests
 		string xml = Path.GetTempFileName();
 		List<string> seen = Start("1", "CO1", "KEY", "2024", xml, Path.ChangeExtension(xml, ".gsf"));
 		Assert.Equal(new[] { "Unexpected Error: Unexpected Error, the wizard will shut down: The registration key could not be verified by the registration service." }, seen);
+		using (StreamReader r = new StreamReader(new FileStream("CanadaT4Wizard.log", FileMode.Open, FileAccess.Read, FileShare.ReadWrite)))
+			Assert.Contains("The Canadian T4 Wizard was initialized with the following parameters.", r.ReadToEnd());
 	}
 
 	[Fact]

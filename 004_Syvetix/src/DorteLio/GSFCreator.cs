@@ -4,6 +4,8 @@ using System.Text;
 using System.Xml;
 using Syvetix.Cosmos;
 
+[assembly: System.Runtime.CompilerServices.InternalsVisibleTo("Syvetix.Tests")]
+
 namespace Syvetix.DorteLio
 {
 	/// <summary>
@@ -35,8 +37,8 @@ namespace Syvetix.DorteLio
 			return BuildGSF(service, xml, formType, year, registration);
 		}
 
-		/// <summary>Builds the .gsf for a registration the service has granted.</summary>
-		public static byte[] BuildGSF(com.syvetix.www.GSService service, byte[] xml, string formType, int year, com.syvetix.www.ServiceFormRegistrationInfo registration)
+		/// <summary>Builds the .gsf for a registration the service has granted; only CreateGSF, after its check, calls it.</summary>
+		internal static byte[] BuildGSF(com.syvetix.www.GSService service, byte[] xml, string formType, int year, com.syvetix.www.ServiceFormRegistrationInfo registration)
 		{
 			XmlDocument data = new XmlDocument();
 			data.Load(new MemoryStream(xml));
