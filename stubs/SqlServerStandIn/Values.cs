@@ -80,6 +80,7 @@ namespace SqlServerStandIn
 				case 0xA5: case 0xAD: maxlen = BitConverter.ToUInt16(m, at); at += 2; break;
 				case 0x2A: case 0x29: p.Scale = m[at++]; break;
 				case 0x28: break;
+				case 0x22: case 0x23: case 0x63: maxlen = BitConverter.ToInt32(m, at); at += p.Type == 0x22 ? 4 : 9; break;
 				default: throw new Exception("unsupported parameter type 0x" + p.Type.ToString("X2"));
 			}
 			p.TypeInfo = new byte[at - start];
@@ -87,6 +88,12 @@ namespace SqlServerStandIn
 			byte[] v;
 			if (p.Type >= 0xA0 && maxlen == 0xFFFF)
 				v = Plp(m, ref at);
+			else if (p.Type == 0x22 || p.Type == 0x23 || p.Type == 0x63)
+			{
+				int len = BitConverter.ToInt32(m, at); at += 4;
+				v = len == -1 ? null : m.Skip(at).Take(len).ToArray();
+				if (v != null) at += len;
+			}
 			else if (p.Type >= 0xA0)
 			{
 				int len = BitConverter.ToUInt16(m, at); at += 2;
@@ -131,8 +138,8 @@ namespace SqlServerStandIn
 				case 0x6A: case 0x6C:
 					decimal d = (decimal) new BigInteger(v.Skip(1).Concat(new byte[] { 0 }).ToArray()) / (decimal) Math.Pow(10, p.Scale);
 					return v[0] == 1 ? d : -d;
-				case 0xE7: case 0xEF: return Encoding.Unicode.GetString(v);
-				case 0xA7: case 0xAF: return Encoding.GetEncoding(28591).GetString(v);
+				case 0xE7: case 0xEF: case 0x63: return Encoding.Unicode.GetString(v);
+				case 0xA7: case 0xAF: case 0x23: return Encoding.GetEncoding(28591).GetString(v);
 				case 0x24: return new Guid(v).ToString();
 				case 0x28: return Date(v, 0);
 				case 0x2A:

@@ -103,6 +103,19 @@ public class SqlTests : IClassFixture<SqlFixture>
 	}
 
 	[Fact]
+	public void WideTablesTakeInsertsAndUpdatesLongerThan4000Characters()
+	{
+		SqlConnection con = sql.Open(Db());
+		string[] amounts = Enumerable.Range(0, 108).Select(i => "REPORTED_TIPS_AMOUNT" + (i / 12 + 1) + "_" + (i % 12 + 1)).ToArray();
+		SqlUtils.ExecuteNonQuery("CREATE TABLE TIPSUM (EMPLOYID char(15), YEAR1 smallint, " + string.Join(", ", amounts.Select(a => a + " numeric(19,5)")) + ")", con);
+		Func<decimal, List<SqlParameter>> row = d => new[] { new SqlParameter("EMPLOYID", "E1"), new SqlParameter("YEAR1", 2024) }.Concat(amounts.Select(a => new SqlParameter(a, d))).ToList();
+		SqlUtils.TableInsert("TIPSUM", row(1.25m), con);
+		Assert.Equal(135m, SqlUtils.ExecuteScalarDecimal("SELECT SUM(REPORTED_TIPS_AMOUNT9_12) + SUM(REPORTED_TIPS_AMOUNT1_1) * 107 FROM TIPSUM", con));
+		SqlUtils.TableUpdate("TIPSUM", row(2m), new List<SqlParameter> { new SqlParameter("EMPLOYID", "E1") }, con);
+		Assert.Equal(2m, SqlUtils.ExecuteScalarDecimal("SELECT REPORTED_TIPS_AMOUNT5_6 FROM TIPSUM WHERE YEAR1 = 2024", con));
+	}
+
+	[Fact]
 	public void ScriptFilesChecksGrantsAndTheSqlUpdater()
 	{
 		string db = Db(), other = Db();
