@@ -254,13 +254,21 @@ namespace Microsoft.Office.Interop.Excel
 
 		public object Value { get { return Value2; } set { Value2 = value; } }
 
-		/// <summary>The first cell as Excel shows it.</summary>
+		/// <summary>The first cell as Excel shows it; a formula cell shows its stored result.</summary>
 		public object Text
 		{
 			get
 			{
 				ICell c = Get(row, col, false);
-				return c == null ? "" : new DataFormatter().FormatCellValue(c);
+				if (c == null) return "";
+				if (c.CellType != CellType.Formula) return new DataFormatter().FormatCellValue(c);
+				switch (c.CachedFormulaResultType)
+				{
+					case CellType.Numeric: return new DataFormatter().FormatRawCellContents(c.NumericCellValue, c.CellStyle.DataFormat, c.CellStyle.GetDataFormatString());
+					case CellType.Boolean: return c.BooleanCellValue ? "TRUE" : "FALSE";
+					case CellType.Error: return FormulaError.ForInt(c.ErrorCellValue).String;
+					default: return c.StringCellValue;
+				}
 			}
 		}
 

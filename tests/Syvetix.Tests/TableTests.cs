@@ -71,6 +71,37 @@ public class TableTests
 	}
 
 	[Fact]
+	public void FormulaCellsReadAsTheirStoredResults()
+	{
+		foreach (string ext in new[] { ".xls", ".xlsx" })
+		{
+			IWorkbook book = ext == ".xls" ? (IWorkbook) new HSSFWorkbook() : new XSSFWorkbook();
+			ISheet sheet = book.CreateSheet("Data");
+			string[] header = { "Name", "Base", "Tips", "Total" };
+			IRow head = sheet.CreateRow(0);
+			for (int c = 0; c < 4; c++) head.CreateCell(c).SetCellValue(header[c]);
+			double[,] rows = { { 100, 5.5, 105.5 }, { 200, 4.5, 204.5 } };
+			for (int r = 0; r < 2; r++)
+			{
+				IRow row = sheet.CreateRow(r + 1);
+				row.CreateCell(0).SetCellValue("E" + r);
+				row.CreateCell(1).SetCellValue(rows[r, 0]);
+				row.CreateCell(2).SetCellValue(rows[r, 1]);
+				ICell total = row.CreateCell(3);
+				total.SetCellFormula("B" + (r + 2) + "+C" + (r + 2));
+				total.SetCellValue(rows[r, 2]);
+			}
+			string path = Temp(ext);
+			using (FileStream fs = File.Create(path)) book.Write(fs);
+			TableFileReader2 xl = TableFileReader2.GetTableFileReader(path);
+			Assert.Equal(new[] { "105.5", "204.5" }, new[] { xl.ReadLine()["Total"], xl.ReadLine()["Total"] });
+			xl.Close();
+			if (ext == ".xls")
+				Assert.Equal("105.5", TableFileReader.GetTableFileReader(path).ReadLine()["Total"]);
+		}
+	}
+
+	[Fact]
 	public void FilesThatDoNotStartWithHeadersAreRefused()
 	{
 		string three = Temp(".txt"), empty = Temp(".txt"), blank = Temp(".xls");
