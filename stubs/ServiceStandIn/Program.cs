@@ -182,17 +182,14 @@ namespace ServiceStandIn
 					return new object[] { Result(op, File.Exists(Path.Combine(data, update)) ? Base64(update) : null) };
 				// Uploads, kept under Uploads/<companydir>[/<postdatefolder>], unpacked when zipped.
 				case "UploadFileWithPost":
-				case "UploadFile":
 					List<XElement> names = call.Elements().Single(e => e.Name.LocalName == "fnames").Elements().ToList();
 					List<XElement> files = call.Elements().Single(e => e.Name.LocalName == "files").Elements().ToList();
 					for (int i = 0; i < names.Count; i++)
 						Store(p, names[i].Value, Convert.FromBase64String(files[i].Value), false);
 					return new object[] { Result(op, "OK") };
-				case "UploadOneFile":
 				case "UploadOneFileWithPost":
 					Store(p, p["fname"], Convert.FromBase64String(p["file"]), false);
 					return new object[] { Result(op, "OK") };
-				case "UploadPartialFile":
 				case "UploadPartialFileWithPost":
 					Store(p, p["fname"], Convert.FromBase64String(p["filepart"]), p["final"] != "true");
 					return new object[] { Result(op, "OK") };
