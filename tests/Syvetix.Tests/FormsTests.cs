@@ -116,6 +116,7 @@ public class FormsTests
 		MetaBox mb = null;
 		int changes = 0;
 		Size? zoomed = null, original = null;
+		int boxWidth = 0;
 		Ui.Run(() =>
 		{
 			Form host = new Form { Size = new System.Drawing.Size(900, 700) };
@@ -126,18 +127,20 @@ public class FormsTests
 				for (int i = 0; i < 2; i++)
 				{
 					mb.ClearBoxes();
-					mb.LoadMeta("T4.emf", 150);
+					mb.LoadMeta("T4.emf", 50);
 					mb.AddBoxInfos(new BoxInfo[0], new[] { Text("A", "5", "Currency", null, "C"), Text("C", "", "Currency", "A~2~*") });
 				}
 				zoomed = mb.Controls.OfType<PictureBox>().Single().Size;
 				original = mb.GetImage("T4.emf").Size;
+				boxWidth = Box(mb, "A").Width;
 				mb.OnBoxChange += delegate { changes++; };
 				Box(mb, "A").Text = "7";
 				host.Close();
 			};
 			host.ShowDialog();
 		});
-		Assert.Equal(new Size((int) (original.Value.Width * 1.5), (int) (original.Value.Height * 1.5)), zoomed);
+		Assert.Equal(new Size((int) (original.Value.Width * 0.5), (int) (original.Value.Height * 0.5)), zoomed);
+		Assert.Equal(Convert.ToInt32(zoomed.Value.Width * 0.2f), boxWidth);
 		Assert.Equal(1, changes);
 	}
 

@@ -6,7 +6,8 @@ namespace Syvetix.Cosmos
 	{
 		/// <summary>
 		/// Shows the form image named filename (through GetImage) at zoom percent, keeping its
-		/// original size for later zooming and printing.
+		/// original size for later zooming and printing. Zoom takes the percent as a factor, since
+		/// it reads 50 or less as one.
 		/// </summary>
 		public void LoadMeta(string filename, int zoom)
 		{
@@ -14,7 +15,7 @@ namespace Syvetix.Cosmos
 			lastloadedfilename = filename;
 			origsize = img.Size;
 			pb.Image = img;
-			Zoom = zoom;
+			Zoom = zoom / 100f;
 		}
 	}
 }
