@@ -56,6 +56,10 @@ namespace Syvetix.DorteLio
 			XmlDocument spec = new XmlDocument();
 			spec.Load(new MemoryStream(specBytes));
 			XmlNodeList boxes = spec.SelectNodes("//FormBox");
+			BoxInfo[] definitions = new BoxInfo[boxes.Count];
+			XmlTextReader xtr = new XmlTextReader(new MemoryStream(specBytes));
+			for (int i = 0; xtr.ReadToFollowing("FormBox"); i++)
+				definitions[i] = new BoxInfo(xtr);
 			MetaBox calc = new MetaBox();
 
 			XmlNode employer = data.SelectSingleNode("//Employer");
@@ -65,10 +69,9 @@ namespace Syvetix.DorteLio
 			foreach (XmlElement employee in employees)
 			{
 				BoxInfo[] values = new BoxInfo[boxes.Count];
-				XmlTextReader xtr = new XmlTextReader(new MemoryStream(specBytes));
-				for (int i = 0; xtr.ReadToFollowing("FormBox"); i++)
+				for (int i = 0; i < boxes.Count; i++)
 				{
-					values[i] = new BoxInfo(xtr);
+					values[i] = (BoxInfo) definitions[i].Clone();
 					values[i].val = MapValue(((XmlElement) boxes[i]).GetAttribute("Map"), employee, employer);
 				}
 				calc.ClearBoxes();
