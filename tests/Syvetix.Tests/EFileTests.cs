@@ -2,6 +2,7 @@ using System;
 using System.Collections.Generic;
 using System.IO;
 using System.Linq;
+using System.Net;
 using System.Reflection;
 using System.Text;
 using System.Windows.Forms;
@@ -114,6 +115,31 @@ public class EFileTests
 		Assert.Contains("04645428", File.ReadAllText(state.ErrorFile));
 		Assert.Contains("Canada T4 Errors", popup);
 		Assert.Contains("04645428", popup);
+	}
+
+	[Fact]
+	public void OfflineTheEFilerBesideTheProgramStillWritesTheReturn()
+	{
+		if (!File.Exists(Filer))
+			File.Copy(Path.Combine(AppDomain.CurrentDomain.BaseDirectory, "ServiceData", "T4EFiler.dll"), Filer);
+		T4State state;
+		CanadaT4Wizard wizard = WithGsf(File.ReadAllText(CreateT4sTests.Sample), out state);
+		IWebProxy service = WebRequest.DefaultWebProxy;
+		string message = null;
+		List<string> seen = Ui.Run(() => wizard.ShowDialog(), f =>
+		{
+			Ui.Find<RadioButton>(f, "rbEFile").Checked = true;
+			Ui.Find<Button>(f, "bNext").PerformClick();
+			WebRequest.DefaultWebProxy = new WebProxy("http://127.0.0.1:1");
+			try { Ui.Find<Button>(f, "bNext").PerformClick(); }
+			finally { WebRequest.DefaultWebProxy = service; }
+			message = Ui.Find<Label>(f, "lValidationErrors").Text;
+			return false;
+		});
+		Assert.Empty(seen);
+		Assert.Contains("<T4Slip>", File.ReadAllText(state.T4File));
+		Assert.StartsWith("There were 1 validation errors", message);
+		Assert.Contains("unable to retrieve the Xml Schemas", File.ReadAllText(state.ErrorFile));
 	}
 
 	static List<XMLValidator.ValidationError> Validate(string xml)

@@ -283,6 +283,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 					catch ( Exception error )
 					{
 						Logger.WriteToLog( error, "Error saving GSF" );
+						fs.Close();
 						throw;
 					}
 					prog.Increment(1);
@@ -315,6 +316,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 			{
 				FormsWindow fw = new FormsWindow(state.GSFFile, null );
 				fw.ShowDialog();
+				fw.Dispose();
 				// Set only when the viewer closes without throwing.
 				viewed = true;
 			}

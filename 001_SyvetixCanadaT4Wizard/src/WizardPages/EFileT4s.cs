@@ -236,10 +236,18 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 
 			try
 			{
-				if(fi != null)
-					dll = service.GetCanadaEFiler(CanadaT4Wizard.WebKey, "T4", fi.FileMajorPart, fi.FileMinorPart, fi.FileBuildPart);
-				else
-					dll = service.GetCanadaEFiler(CanadaT4Wizard.WebKey, "T4", 0, 0, 0);
+				// Offline, the e-filer already beside the program is used.
+				try
+				{
+					if(fi != null)
+						dll = service.GetCanadaEFiler(CanadaT4Wizard.WebKey, "T4", fi.FileMajorPart, fi.FileMinorPart, fi.FileBuildPart);
+					else
+						dll = service.GetCanadaEFiler(CanadaT4Wizard.WebKey, "T4", 0, 0, 0);
+				}
+				catch (System.Net.WebException ex)
+				{
+					Syvetix.DorteLio.Logger.WriteToLog(ex, "Unable to reach the webservice for a newer T4EFiler; using the one on this machine.");
+				}
 
 				if (dll != null)
 				{
@@ -506,7 +514,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
                 int val = prog.Value;
                 int max = val + (int) (fs.Length / 1000);
 
-                prog.Maximum += (int) (fs.Length / 1000);
+                prog.Maximum = max;
                 bool expectSIN = false;
 
                 while (xr.Read())

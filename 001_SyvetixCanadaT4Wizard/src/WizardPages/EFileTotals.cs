@@ -119,7 +119,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 				int doubleSlashLocation = state.TotalsFile.IndexOf(@"\\", 1);
 				while (doubleSlashLocation != -1)
 				{
-					state.TotalsFile = state.TotalsFile.Replace(@"\\", @"\");
+					state.TotalsFile = state.TotalsFile.Remove(doubleSlashLocation, 1);
 					doubleSlashLocation = state.TotalsFile.IndexOf(@"\\", 1);
 				}
 			}

@@ -187,6 +187,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 				{
 					FormsWindow fw = new FormsWindow(state.GSFFile, null );
 					fw.ShowDialog();
+					fw.Dispose();
 				}
 				catch (Exception error )
 				{
