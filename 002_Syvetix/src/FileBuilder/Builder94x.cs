@@ -83,6 +83,7 @@ namespace Syvetix.FileBuilder {
 
 			// Download the spec and get the filename it was saved to
 			string specFile = getSecureSpec(type, false);
+			MultiOutput.MultiXmlTextWriter wrtr = null;
 
 			try {
 				XsltArgumentList args = new XsltArgumentList();
@@ -93,7 +94,7 @@ namespace Syvetix.FileBuilder {
 					docReader.XmlResolver = null;
 					doc = new XPathDocument(docReader);
 				}
-				MultiOutput.MultiXmlTextWriter wrtr = new MultiOutput.MultiXmlTextWriter(output + "output.xml", System.Text.Encoding.ASCII);
+				wrtr = new MultiOutput.MultiXmlTextWriter(output + "output.xml", System.Text.Encoding.ASCII);
 				wrtr.Formatting = Formatting.Indented;
 
 				XslTransform trans = new XslTransform();
@@ -101,6 +102,8 @@ namespace Syvetix.FileBuilder {
 				trans.Transform(doc, args, wrtr, new XmlUrlResolver());
 				wrtr.Close();
 			} catch (Exception ex) {
+				try { if ( wrtr != null ) wrtr.Close(); } catch {}
+				try { File.Delete(specFile); } catch {}
 				Logger.WriteToLog(ex, "Error creating 94X return file.");
 				throw new Exception("FormsLite was unable to convert your Federal 94x return into the correct format.  Please contact Syvetix technical support.", ex);
 			}
@@ -111,31 +114,35 @@ namespace Syvetix.FileBuilder {
 
 			// Put together a string stream with the contents of the files included
 			// in the output file.
-			while ( rdr.Read() ) {
-				if ( rdr.NodeType == XmlNodeType.Element && rdr.LocalName.ToLower() == "file" ) {
-					string loc = rdr.GetAttribute("Location");
-					if ( loc != null ) {
-						string content = null;
-						// A location is relative to the output folder.
-						using ( StreamReader fill = new StreamReader(Path.Combine(output, loc)) ) {
-							content = fill.ReadToEnd();
-							if ( Path.GetFileName(loc.Trim()).ToLower() == "envelope94x.xml" ) {
-								// Strip the namespace declarations from the envelope.
-								content = content.Replace(" xmlns:SOAP=\"http://schemas.xmlsoap.org/soap/envelope/\"", string.Empty);
-								content = content.Replace(" xmlns:efile=\"http://www.irs.gov/efile\"", string.Empty);
-							}
-							if ( loc.Trim().ToLower().EndsWith(".xml") ) {
-								// Write the encoding name in upper case, even for envelope.
-								content = content.Replace("utf-8", "UTF-8");
+			try {
+				while ( rdr.Read() ) {
+					if ( rdr.NodeType == XmlNodeType.Element && rdr.LocalName.ToLower() == "file" ) {
+						string loc = rdr.GetAttribute("Location");
+						if ( loc != null ) {
+							string content = null;
+							// A location is relative to the output folder.
+							using ( StreamReader fill = new StreamReader(Path.Combine(output, loc)) ) {
+								content = fill.ReadToEnd();
+								if ( Path.GetFileName(loc.Trim()).ToLower() == "envelope94x.xml" ) {
+									// Strip the namespace declarations from the envelope.
+									content = content.Replace(" xmlns:SOAP=\"http://schemas.xmlsoap.org/soap/envelope/\"", string.Empty);
+									content = content.Replace(" xmlns:efile=\"http://www.irs.gov/efile\"", string.Empty);
+								}
+								if ( loc.Trim().ToLower().EndsWith(".xml") ) {
+									// Write the encoding name in upper case, even for envelope.
+									content = content.Replace("utf-8", "UTF-8");
 
-								output_str.Append(content);
-								output_str.Append("\r\n\r\n\r\n");
-							} else {
-								output_str.Append(content);
+									output_str.Append(content);
+									output_str.Append("\r\n\r\n\r\n");
+								} else {
+									output_str.Append(content);
+								}
 							}
 						}
 					}
 				}
+			} finally {
+				rdr.Close();
 			}
 
 			// Fill in the etin and the process type
@@ -151,8 +158,6 @@ namespace Syvetix.FileBuilder {
 				output_str.Replace("INSERT_PROCESS_TYPE", processType);
 			}
 
-
-			rdr.Close();
 
 			output_str.Append("--MIME94xBoundary--\r\n\r\n");
 
@@ -175,6 +180,7 @@ namespace Syvetix.FileBuilder {
 
 			// Download the spec and get the filename it was saved to.
 			string specFile = getSecureSpec(type, true);
+			XmlTextWriter wrtr = null;
 
 			try {
 				XsltArgumentList args = new XsltArgumentList();
@@ -185,13 +191,15 @@ namespace Syvetix.FileBuilder {
 					docReader.XmlResolver = null;
 					doc = new XPathDocument(docReader);
 				}
-				XmlTextWriter wrtr = new XmlTextWriter(outputfile, System.Text.Encoding.ASCII);
+				wrtr = new XmlTextWriter(outputfile, System.Text.Encoding.ASCII);
 				XslTransform trans = new XslTransform();
 
 				trans.Load(specFile);
 				trans.Transform(doc, args, wrtr, new XmlUrlResolver());
 				wrtr.Close();
 			} catch (Exception ex) {
+				try { if ( wrtr != null ) wrtr.Close(); } catch {}
+				try { File.Delete(specFile); } catch {}
 				Logger.WriteToLog(ex, "Error creating 94X return file.");
 				throw new Exception("FormsLite was unable to convert your Federal 94x return into the correct format.  Please contact Syvetix technical support.", ex);
 			}
@@ -919,6 +927,7 @@ namespace Syvetix.FileBuilder {
 							}
 							sum += val;
 
+							val = 0.00M;
 							match = company.SelectSingleNode(".//FormBox[@BoxID='Month2Liability']", gsfNamespace);
 							if ( match != null && match.InnerText != string.Empty ) {
 								try {
@@ -929,6 +938,7 @@ namespace Syvetix.FileBuilder {
 							}
 							sum += val;
 
+							val = 0.00M;
 							match = company.SelectSingleNode(".//FormBox[@BoxID='Month3Liability']", gsfNamespace);
 							if ( match != null && match.InnerText != string.Empty ) {
 								try {
@@ -939,6 +949,7 @@ namespace Syvetix.FileBuilder {
 							}
 							sum += val;
 
+							val = 0.00M;
 							match = company.SelectSingleNode(".//FormBox[@BoxID='TotalQuarterLiability']", gsfNamespace);
 							if ( match != null && match.InnerText != string.Empty ) {
 								try {
@@ -953,6 +964,7 @@ namespace Syvetix.FileBuilder {
 								numErrors++;
 							}
 
+							val = 0.00M;
 							match = company.SelectSingleNode(".//FormBox[@BoxID='NetTaxes']", gsfNamespace);
 							if ( match != null && match.InnerText != string.Empty ) {
 								try {
