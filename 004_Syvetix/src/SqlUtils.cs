@@ -1256,12 +1256,13 @@ namespace Syvetix
 						sw.Write("  <td bgcolor=\"" + (alt ? colorHeader : colorBody) + "\">");
 						sw.Write("<font size=\"2.5\">");
 						string format = (string)columnFormatters[dc.ColumnName];
-						if (format != null)
+						// A null value leaves the cell empty.
+						if (dr.IsNull(dc))
+							sw.Write(string.Empty);
+						else if (format != null)
 						{
 							if (dc.DataType == typeof(decimal))
 							{
-								// The direct casts throw on DBNull when a formatter is set, or
-								// when a DateTime column contains a null value.
 								decimal dctemp = (decimal)dr[dc.ColumnName];
 								sw.Write(dctemp.ToString(format));
 							}
@@ -1444,7 +1445,7 @@ namespace Syvetix
 				}
 			}
 			catch (Exception ex)
-			{ Logger.WriteToLog(ex, "error writing table totext"); }
+			{ Logger.WriteToLog(ex, "error writing table totext"); throw; }
 		}
 
 		/// <summary>
@@ -1660,8 +1661,7 @@ namespace Syvetix
 			}
 			catch (Exception ex)
 			{
-				// Failures are logged and swallowed, so callers cannot tell whether the export
-				// succeeded.
+				// Failures are logged, Excel is closed and the error goes on to the caller.
 				Logger.WriteToLog("Error executing to excel", ex);
 				try
 				{ excel.Workbooks[1].Close(false, Missing.Value, Missing.Value); }
@@ -1669,6 +1669,7 @@ namespace Syvetix
 				try
 				{ excel.Quit(); }
 				catch { ;}
+				throw;
 			}
 		}
 

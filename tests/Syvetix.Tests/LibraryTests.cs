@@ -91,6 +91,8 @@ public class LibraryTests
 		finally { Thread.CurrentThread.CurrentCulture = was; }
 		MathUtils.AddressInfo a = MathUtils.ParseAddress("12 Main St,Suite 4,Apt 2,Springfield,IL 62704-1234");
 		Assert.Equal(new[] { "12 Main St", "Suite 4,Apt 2", "Springfield", "IL", "62704", "1234" }, new[] { a.Street1, a.Street2, a.City, a.State, a.Zip, a.ZipExtension });
+		a = MathUtils.ParseAddress("12 Main St, Springfield, IL 62704");
+		Assert.Equal(new[] { "IL", "62704" }, new[] { a.State, a.Zip });
 		Assert.Null(MathUtils.ParseAddress("12 Main St,Springfield").City);
 	}
 

@@ -162,6 +162,7 @@ public class SqlTests : IClassFixture<SqlFixture>
 		using (FileStream fs = File.OpenRead(xls)) book = new HSSFWorkbook(fs);
 		Assert.Equal(new[] { "Pay", "2024", "NAME", "Marie" }, new[] { 0, 1, 3, 4 }.Select(i => book.GetSheetAt(0).GetRow(i).GetCell(0).StringCellValue));
 		Assert.Contains("52,000.50", book.GetSheetAt(0).GetRow(4).GetCell(1).StringCellValue);
+		Assert.Throws<SqlException>(() => SqlUtils.ExecuteToExcel(new SqlCommand("SELECT NOPE FROM PAY", con), xls, "Pay", "2024", false, false, false, null));
 	}
 
 	/// <summary>A Great Plains company: DYNAMICS lists it, its payroll tables hold a quarter of checks.</summary>
@@ -207,7 +208,7 @@ public class SqlTests : IClassFixture<SqlFixture>
 			SqlUtils.ExecuteNonQuery("INSERT INTO UPR30100 VALUES ('E1', '" + d + "', 400, 43.5, 186, 0, 0, 0)", gp);
 		SqlUtils.ExecuteNonQuery("INSERT INTO UPR30100 VALUES ('E2', '2024-06-28', 250, 43.5, 186, 0, 0, 0)", gp);
 		SqlUtils.ExecuteNonQuery("INSERT INTO UPR00400 VALUES ('E1', 'PEN', 11)", gp);
-		SqlUtils.ExecuteNonQuery("INSERT INTO UPR30300 VALUES ('E1', '2024-05-15', 2024, 'PEN', 500, 1, 0)", gp);
+		SqlUtils.ExecuteNonQuery("INSERT INTO UPR30300 VALUES ('E1', '2024-05-15', 2024, 'PEN', 500.25, 1, 0)", gp);
 		SqlUtils.ExecuteNonQuery("INSERT INTO UPR00600 VALUES ('E1', 'CAR', 1, 0)", gp);
 		SqlUtils.ExecuteNonQuery("INSERT INTO UPR30300 VALUES ('E1', '2024-06-28', 2024, 'CAR', 100, 3, 0)", gp);
 		SqlUtils.ExecuteNonQuery("INSERT INTO UPR00500 VALUES ('E2', 'RRSP', 1)", gp);
@@ -221,7 +222,7 @@ public class SqlTests : IClassFixture<SqlFixture>
 		string company = GreatPlainsCompany();
 		GreatPlains.Calculate941 q = new GreatPlains.Calculate941(sql.For(company), 2, 2024, false);
 		Assert.Equal(2, q.Total941Employees);
-		Assert.Equal(18000m - 500m + 100m - 200m, q.Total941Wages);
+		Assert.Equal(18000m - 500.25m + 100m - 200m, q.Total941Wages);
 		Assert.Equal(3 * 400m + 3 * 250m, q.Total941IncomeTaxWithheld);
 		Assert.Equal(18000m, q.TaxableSocialSecurityWages);
 		Assert.Equal(new[] { 859m, 859m, 1568m }, new[] { q.FirstMonthLiability, q.SecondMonthLiability, q.ThirdMonthLiability });

@@ -68,6 +68,16 @@ public class TableTests
 		}
 		Hashtable first = TableFileReader.GetTableFileReader(Workbook(new HSSFWorkbook(), ".XLS")).ReadLine();
 		Assert.Equal("Marie", first["Employee"]);
+
+		HSSFWorkbook twice = new HSSFWorkbook();
+		ISheet sheet = twice.CreateSheet("Data");
+		IRow header = sheet.CreateRow(0), row1 = sheet.CreateRow(1);
+		string[] names = { "Name", "Hours", "Hours" }, values = { "Marie", "37.5", "40" };
+		for (int c = 0; c < 3; c++) { header.CreateCell(c).SetCellValue(names[c]); row1.CreateCell(c).SetCellValue(values[c]); }
+		string repeated = Temp(".xls");
+		using (FileStream fs = File.Create(repeated)) twice.Write(fs);
+		Assert.Equal("40", TableFileReader.GetTableFileReader(repeated).ReadLine()["Hours"]);
+		Assert.Equal("40", TableFileReader2.GetTableFileReader(repeated).ReadLine()["Hours"]);
 	}
 
 	[Fact]
@@ -135,6 +145,10 @@ public class TableTests
 		SqlUtils.WriteTableToHTML(Table(), html, "Slips", "All of 2024");
 		Assert.Contains("<h2>Slips</h2>", File.ReadAllText(html));
 		Assert.Contains("<font size=\"2.5\">Arjun</font>", File.ReadAllText(html));
+		DataTable blanks = Table();
+		blanks.Rows.Add("Chen", DBNull.Value, DBNull.Value);
+		SqlUtils.WriteTableToHTML(blanks, html, "Slips", "All of 2024", new Hashtable { { "AMOUNT", "N2" } });
+		Assert.Contains("<font size=\"2.5\">Chen</font>", File.ReadAllText(html));
 		SqlUtils.SaveTableToText(Table(), text, "Slips", "All of 2024");
 		string[] lines = File.ReadAllLines(text);
 		Assert.Equal(new[] { "Slips", "\tAll of 2024", "", "NAME\tAMOUNT\tPAID\t" }, lines.Take(4));

@@ -211,6 +211,8 @@ namespace Syvetix.DorteLio
 					lastHeader = key;
 					indent = false;
 				}
+				else
+					indent = false;
 
 				xtw.WriteElementString("p", string.Empty);
 

@@ -350,7 +350,8 @@ namespace Syvetix.DorteLio
             {
                 try
                 {
-                    return (string)Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Syvetix\\SyvetixCenter").GetValue("CorePath");
+                    using (Microsoft.Win32.RegistryKey key = Microsoft.Win32.Registry.LocalMachine.OpenSubKey("SOFTWARE\\Syvetix\\SyvetixCenter"))
+                        return (string)key.GetValue("CorePath");
                 }
                 catch (Exception z)
                 {
@@ -816,14 +817,15 @@ namespace Syvetix.DorteLio
                         {
                             try
                             {
-                                Microsoft.Win32.RegistryKey regkey = registryKey.OpenSubKey(accountPackage);
-                                packages.Add(new InstallPackage((string)regkey.GetValue("Name"), (string)regkey.GetValue("Directory"), (string)regkey.GetValue("Version"), (string)regkey.GetValue("DB")));
+                                using (Microsoft.Win32.RegistryKey regkey = registryKey.OpenSubKey(accountPackage))
+                                    packages.Add(new InstallPackage((string)regkey.GetValue("Name"), (string)regkey.GetValue("Directory"), (string)regkey.GetValue("Version"), (string)regkey.GetValue("DB")));
                             }
                             catch
                             {
 
                             }
                         }
+                        registryKey.Close();
                     }
                 }
                 catch

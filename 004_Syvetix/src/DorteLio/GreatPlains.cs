@@ -4,6 +4,7 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
+using System.Globalization;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.IO;
@@ -293,7 +294,7 @@ namespace Syvetix.DorteLio {
 					prog.Maximum += sql3;
 					sqlCmd.CommandText = "SELECT COUNT(CHEKDATE) FROM UPR30100 HIST " +
 						"INNER JOIN UPR00100 EMP ON EMP.EMPLOYID = HIST.EMPLOYID WHERE HIST.CHEKDATE BETWEEN '" +
-						begDate.ToShortDateString() + "' AND '" + endDate.ToShortDateString() + "'";
+						begDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' AND '" + endDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "'";
 					if (department != null) {
 						if (department != "") {
 							if (useLocationNotDepartment) {
@@ -378,8 +379,8 @@ namespace Syvetix.DorteLio {
 						sqlCmd.Parameters.Add(new SqlParameter("@IN_EmployeeID", SqlDbType.VarChar, 15, ParameterDirection.Input, true, 0, 0, "", DataRowVersion.Default, employid));
 						sqlCmd.Parameters.Add(new SqlParameter("@IN_sCheckDate", SqlDbType.DateTime, 0, ParameterDirection.Input, true, 0, 0, "", DataRowVersion.Default, begDate));
 						sqlCmd.Parameters.Add(new SqlParameter("@IN_eCheckDate", SqlDbType.DateTime, 0, ParameterDirection.Input, true, 0, 0, "", DataRowVersion.Default, endDate));
-						sqlCmd.Parameters.Add(new SqlParameter("@OUT_TotalPenGrossWages", SqlDbType.Decimal, 19, ParameterDirection.Output, true, 5, 0, "", DataRowVersion.Default, penGrossWages));
-						sqlCmd.Parameters.Add(new SqlParameter("@OUT_TotalPenFedWH", SqlDbType.Decimal, 19, ParameterDirection.Output, true, 5, 0, "", DataRowVersion.Default, penFedWH));
+						sqlCmd.Parameters.Add(new SqlParameter("@OUT_TotalPenGrossWages", SqlDbType.Decimal, 19, ParameterDirection.Output, true, 19, 5, "", DataRowVersion.Default, penGrossWages));
+						sqlCmd.Parameters.Add(new SqlParameter("@OUT_TotalPenFedWH", SqlDbType.Decimal, 19, ParameterDirection.Output, true, 19, 5, "", DataRowVersion.Default, penFedWH));
 						sqlCmd.Parameters.Add(new SqlParameter("@O_iErrorState", SqlDbType.Int, 0, ParameterDirection.Output, true, 0, 0, "", DataRowVersion.Default, errorState));
 						sqlCmd.ExecuteNonQuery();
 						// A NULL output leaves the amount at zero, so an employee without pension
@@ -409,7 +410,7 @@ namespace Syvetix.DorteLio {
 						+ "INNER JOIN UPR00100 EMP ON HIST.EMPLOYID = EMP.EMPLOYID "
 						+ "WHERE HIST.PAYROLCD = BEN.BENEFIT "
 						+ "AND HIST.YEAR1 = " + year.ToString() + " "
-						+ "AND HIST.CHEKDATE BETWEEN '" + begDate.ToShortDateString() + "' AND '" + endDate.ToShortDateString() + "' "
+						+ "AND HIST.CHEKDATE BETWEEN '" + begDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' AND '" + endDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' "
 						+ "AND HIST.PYRLRTYP = 3 AND (BEN.SBJTFDTX = 1 OR BEN.W2BXNMBR = 1)";
 					if (department != null) {
 						if (department != "") {
@@ -437,7 +438,7 @@ namespace Syvetix.DorteLio {
 						+ "INNER JOIN UPR00100 EMP ON HIST.EMPLOYID = EMP.EMPLOYID "
 						+ "WHERE HIST.PAYROLCD = DED.DEDUCTON "
 						+ "AND HIST.YEAR1 = " + year.ToString() + " "
-						+ "AND HIST.CHEKDATE BETWEEN '" + begDate.ToShortDateString() + "' AND '" + endDate.ToShortDateString() + "' "
+						+ "AND HIST.CHEKDATE BETWEEN '" + begDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' AND '" + endDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' "
 						+ "AND HIST.PYRLRTYP = 2 AND DED.SFRFEDTX = 1";
 					if (department != null) {
 						if (department != "") {
@@ -467,7 +468,7 @@ namespace Syvetix.DorteLio {
 						+ "INNER JOIN UPR00100 EMP ON HIST.EMPLOYID = EMP.EMPLOYID "
 						+ "WHERE HIST.PAYROLCD = PT.PAYRCORD "
 						+ "AND HIST.YEAR1 = " + year.ToString() + " "
-						+ "AND HIST.CHEKDATE BETWEEN '" + begDate.ToShortDateString() + "' AND '" + endDate.ToShortDateString() + "' "
+						+ "AND HIST.CHEKDATE BETWEEN '" + begDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' AND '" + endDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' "
 						+ "AND HIST.PAYADVNC = 0 AND HIST.PYRLRTYP = 1 AND PT.PAYTYPE = 13";
 					if (department != null) {
 						if (department != "") {
@@ -492,7 +493,7 @@ namespace Syvetix.DorteLio {
 					// returns data per day instead of combined
 					sqlCmd.CommandText = "SELECT CHEKDATE, SUM(FDWDGPRN + (FICAMWPR * 2) + (FCASWPR * 2) + Uncollected_FICASS_TaxP + Uncollected_FICAMed_TaxP - ADEICPMT) AS [TAX LIABILITY] FROM UPR30100 HIST "
 						+ "INNER JOIN UPR00100 EMP ON EMP.EMPLOYID = HIST.EMPLOYID "
-						+ "WHERE HIST.CHEKDATE BETWEEN '" + begDate.ToShortDateString() + "' AND '" + endDate.ToShortDateString() +
+						+ "WHERE HIST.CHEKDATE BETWEEN '" + begDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' AND '" + endDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) +
 						"'";
 					if (department != null) {
 						if (department != "") {
@@ -749,7 +750,8 @@ namespace Syvetix.DorteLio {
 				GPIDNames[scon.Database] = returnString;
 				return returnString;
 			} catch (Exception ex) {
-				ex.ToString();
+				Logger.WriteToLog(ex, "Error getting the Great Plains company name.");
+				scon.Close();
 				return null;
 			}
 		}

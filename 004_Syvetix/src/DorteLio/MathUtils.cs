@@ -123,11 +123,11 @@ namespace Syvetix.DorteLio
                         return false;
                 }
             }
-            // Double.Parse uses the current culture; the checks above have already limited the
-            // input to digits, a leading minus and one period.
+            // The checks above have already limited the input to digits, a leading minus and one
+            // period, which is read as the decimal point whatever the culture.
             try
             {
-                result = Double.Parse(sdouble);
+                result = Double.Parse(sdouble, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -186,7 +186,7 @@ namespace Syvetix.DorteLio
             }
             try
             {
-                result = Decimal.Parse(sdecimal);
+                result = Decimal.Parse(sdecimal, System.Globalization.CultureInfo.InvariantCulture);
             }
             catch
             {
@@ -335,10 +335,10 @@ namespace Syvetix.DorteLio
                 aInfo.Street2 = aInfo.Street2.Substring(1);
 
             aInfo.City = split[split.Length - 2];
-            string statezip = split[split.Length-1];
+            string statezip = split[split.Length-1].Trim();
             int spaceIndex = statezip.IndexOf(" ");
-            // Splits at the first space, so a leading space makes State empty. Four characters or
-            // fewer are treated as a bare zip.
+            // Splits at the first space after trimming. Four characters or fewer are treated as a
+            // bare zip.
             if (statezip.Length>4 && spaceIndex != -1){
                 aInfo.State = statezip.Substring(0,spaceIndex);
                 aInfo.Zip = statezip.Substring(spaceIndex+1);

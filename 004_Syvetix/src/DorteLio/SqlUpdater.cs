@@ -395,19 +395,42 @@ namespace Syvetix.DorteLio
             prog.Value = 0;
             clbUnappliedUpdates.Visible = false;
             prog.Visible = true;
-            if (chkApplyToAllDBs.Checked)
+            try
             {
-                string currentDB = SqlUtils.GetDatabase(connection.ConnectionString);
-                DataTable dt = SqlUtils.ExecuteReader(GetOtherServerDBSql(), connection);
-                prog.Maximum = clbUnappliedUpdates.CheckedItems.Count * dt.Rows.Count;
-                log = "We are about to apply the following selected updates for all " + dt.Rows.Count + " databases\r\n";
-                foreach (DataRow dr in dt.Rows)
+                if (chkApplyToAllDBs.Checked)
                 {
-                    lDB.Text = dr[0].ToString();
-                    SqlUtils.ExecuteNonQuery("use " + QuoteDatabaseName(lDB.Text), connection);
+                    string currentDB = SqlUtils.GetDatabase(connection.ConnectionString);
+                    DataTable dt = SqlUtils.ExecuteReader(GetOtherServerDBSql(), connection);
+                    prog.Maximum = clbUnappliedUpdates.CheckedItems.Count * dt.Rows.Count;
+                    log = "We are about to apply the following selected updates for all " + dt.Rows.Count + " databases\r\n";
+                    try
+                    {
+                        foreach (DataRow dr in dt.Rows)
+                        {
+                            lDB.Text = dr[0].ToString();
+                            SqlUtils.ExecuteNonQuery("use " + QuoteDatabaseName(lDB.Text), connection);
+                            log += "* NOW UPDATING DATABASE: " + lDB.Text + "\r\n";
+                            InstallGSSQLUPDATES();
+                            UpdateGSSQLUPDATES();
+                            foreach (SqlUpdate u in clbUnappliedUpdates.CheckedItems)
+                            {
+                                lUpdate.Text = u.UpdateName;
+                                log += "  " + u.Apply(connection);
+                                prog.Increment(1);
+                            }
+                        }
+                    }
+                    finally
+                    {
+                        // Back on the starting database even when one of the others failed.
+                        SqlUtils.ExecuteNonQuery("use " + QuoteDatabaseName(currentDB), connection);
+                    }
+                }
+                else
+                {
+                    prog.Maximum = clbUnappliedUpdates.CheckedItems.Count;
+                    lDB.Text = SqlUtils.GetDatabase(connection.ConnectionString);
                     log += "* NOW UPDATING DATABASE: " + lDB.Text + "\r\n";
-                    InstallGSSQLUPDATES();
-                    UpdateGSSQLUPDATES();
                     foreach (SqlUpdate u in clbUnappliedUpdates.CheckedItems)
                     {
                         lUpdate.Text = u.UpdateName;
@@ -415,22 +438,12 @@ namespace Syvetix.DorteLio
                         prog.Increment(1);
                     }
                 }
-                SqlUtils.ExecuteNonQuery("use " + QuoteDatabaseName(currentDB), connection);
             }
-            else
+            finally
             {
-                prog.Maximum = clbUnappliedUpdates.CheckedItems.Count;
-                lDB.Text = SqlUtils.GetDatabase(connection.ConnectionString);
-                log += "* NOW UPDATING DATABASE: " + lDB.Text + "\r\n";
-                foreach (SqlUpdate u in clbUnappliedUpdates.CheckedItems)
-                {
-                    lUpdate.Text = u.UpdateName;
-                    log += "  " + u.Apply(connection);
-                    prog.Increment(1);
-                }
+                prog.Visible = false;
+                clbUnappliedUpdates.Visible = true;
             }
-            prog.Visible = false;
-            clbUnappliedUpdates.Visible = true;
             clbUnappliedUpdates_SelectedValueChanged(null, null);
 
             Logger.WriteToLog(log);

@@ -54,9 +54,9 @@ namespace Syvetix.DorteLio
       object eh = string.Empty;
       loaded = false;
       axBrowser.Navigate2 (ref o, ref eh, ref eh, ref eh,ref  eh);
-      // Blocks the caller while pumping messages until DocumentComplete sets loaded; a page that
-      // never completes keeps this loop running.
-      while (!loaded)
+      // Blocks the caller while pumping messages until DocumentComplete sets loaded or the
+      // window is closed; a page that never completes keeps an open window waiting.
+      while (!loaded && !IsDisposed)
       {
         Application.DoEvents ();
         System.Threading.Thread.Sleep (100);

@@ -91,6 +91,7 @@ namespace Syvetix.DorteLio
       WebInfoPage wip = new WebInfoPage (url,title);
       wip.RedirectWaitForComplete (url,title);
       wip.Print ();
+      wip.Dispose ();
     }
   }
 }

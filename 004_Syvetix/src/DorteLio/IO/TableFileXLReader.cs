@@ -59,7 +59,8 @@ namespace Syvetix.DorteLio.IO
         string val = rr.Text as string;
         if (val == null || val == string.Empty || headers[i] == null)
           continue;
-        ret.Add (headers[i],val);
+        // A repeated header keeps its last value.
+        ret[headers[i]] = val;
       }
       // A row with every header column empty is treated as the end of the data.
       if (ret.Count == 0)
@@ -77,7 +78,15 @@ namespace Syvetix.DorteLio.IO
       if (app == null)
         app = new Excel.ApplicationClass();
 
-      workBook = app.Workbooks.Open (filename, 0, true, 5, "", "", true, Microsoft.Office.Interop.Excel.XlPlatform.xlWindows, "\t", false, false, 0, false, 1, 0);
+      try
+      {
+        workBook = app.Workbooks.Open (filename, 0, true, 5, "", "", true, Microsoft.Office.Interop.Excel.XlPlatform.xlWindows, "\t", false, false, 0, false, 1, 0);
+      }
+      catch
+      {
+        CloseFiles();
+        throw;
+      }
       workSheet = workBook.ActiveSheet as Excel.Worksheet;
 
       // find the first non blank cell at the top of the worksheet

@@ -57,8 +57,8 @@ namespace Syvetix.DorteLio.IO
         string val = rr.Text as string;
         if (val == null || val == string.Empty || headers[i] == null)
           continue;
-        // Add throws if two headers share a name and both cells in the row hold text.
-        ret.Add(headers[i], val);
+        // A repeated header keeps its last value.
+        ret[headers[i]] = val;
       }
       // A row with every header column empty is treated as the end of the data.
       if (ret.Count == 0)
@@ -76,7 +76,15 @@ namespace Syvetix.DorteLio.IO
       if (app == null)
         app = new Excel.ApplicationClass();
 
-      workBook = app.Workbooks.Open(filename, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, false, 1, 0);
+      try
+      {
+        workBook = app.Workbooks.Open(filename, 0, true, 5, "", "", true, Excel.XlPlatform.xlWindows, "\t", false, false, 0, false, 1, 0);
+      }
+      catch
+      {
+        CloseFiles();
+        throw;
+      }
       workSheet = workBook.ActiveSheet as Excel.Worksheet;
 
       // find the first non blank cell at the top of the worksheet
