@@ -5,6 +5,8 @@ using System.IO;
 using System.Linq;
 using System.Threading;
 using System.Drawing;
+using System.Globalization;
+using System.Xml;
 using System.Windows.Forms;
 using Syvetix.CanadaT4Wizard;
 using Syvetix.Cosmos;
@@ -117,8 +119,10 @@ public class FormsTests
 		int changes = 0;
 		Size? zoomed = null, original = null;
 		int boxWidth = 0;
+		string cache = Ui.TempDir();
 		Ui.Run(() =>
 		{
+			new MetaBox("T4.emf", cache);
 			Form host = new Form { Size = new System.Drawing.Size(900, 700) };
 			mb = new MetaBox { Dock = DockStyle.Fill };
 			host.Controls.Add(mb);
@@ -142,6 +146,7 @@ public class FormsTests
 		Assert.Equal(new Size((int) (original.Value.Width * 0.5), (int) (original.Value.Height * 0.5)), zoomed);
 		Assert.Equal(Convert.ToInt32(zoomed.Value.Width * 0.2f), boxWidth);
 		Assert.Equal(1, changes);
+		Assert.True(File.Exists(Path.Combine(cache, "T4.emf")));
 	}
 
 	[Fact]
@@ -185,5 +190,15 @@ public class FormsTests
 		Assert.Equal("1234.50", FormBoxUtils.ApplyFormat("Currency", "$1234.5"));
 		Assert.Equal("", FormBoxUtils.ApplyFormat("CurrencyBlank", "0"));
 		Assert.Throws<FormatException>(() => FormBoxUtils.ApplyFormat("Currency", "abc"));
+		CultureInfo was = Thread.CurrentThread.CurrentCulture;
+		Thread.CurrentThread.CurrentCulture = new CultureInfo("fr-FR");
+		try
+		{
+			XmlTextReader r = new XmlTextReader(new StringReader("<Box px=\"0.38\" py=\"0.16\" pdx=\"0.14\" pdy=\"0.04\"/>"));
+			r.Read();
+			BoxInfo read = new BoxInfo(r);
+			Assert.Equal(new[] { 0.38f, 0.16f, 0.14f, 0.04f }, new[] { read.px, read.py, read.pdx, read.pdy });
+		}
+		finally { Thread.CurrentThread.CurrentCulture = was; }
 	}
 }

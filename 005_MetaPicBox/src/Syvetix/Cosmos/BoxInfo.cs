@@ -56,19 +56,18 @@ namespace Syvetix.Cosmos {
                     justification = xtr.Value;
                     break;
                 case "px":
-                    // Single.Parse uses the current culture, so a decimal separator in the file
-                    // that differs from the machine's setting throws FormatException. The same
-                    // applies to py, pdx and pdy.
-                    px = Single.Parse(xtr.Value);
+                    // The file writes a period as the decimal point whatever the machine's culture;
+                    // the same holds for py, pdx and pdy.
+                    px = Single.Parse(xtr.Value, System.Globalization.CultureInfo.InvariantCulture);
                     break;
                 case "py":
-                    py = Single.Parse(xtr.Value);
+                    py = Single.Parse(xtr.Value, System.Globalization.CultureInfo.InvariantCulture);
                     break;
                 case "pdx":
-                    pdx = Single.Parse(xtr.Value);
+                    pdx = Single.Parse(xtr.Value, System.Globalization.CultureInfo.InvariantCulture);
                     break;
                 case "pdy":
-                    pdy = Single.Parse(xtr.Value);
+                    pdy = Single.Parse(xtr.Value, System.Globalization.CultureInfo.InvariantCulture);
                     break;
                 case "DefVal":
                     defval = xtr.Value;

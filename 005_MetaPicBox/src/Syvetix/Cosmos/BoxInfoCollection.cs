@@ -9,8 +9,8 @@ namespace Syvetix.Cosmos {
     [Serializable]
     public class BoxInfoCollection {
         /// <summary>
-        /// boxInfos gives lookup by key and boxvals keeps insertion order. Only AddBoxInfo and
-        /// ClearBoxInfos change both, so they stay in step only through those two methods.
+        /// boxInfos gives lookup by key and boxvals keeps insertion order. AddBoxInfo, the indexer
+        /// and ClearBoxInfos change both, so they stay in step.
         /// </summary>
         private Hashtable boxInfos;
         private ArrayList boxvals = new ArrayList();
@@ -37,8 +37,7 @@ namespace Syvetix.Cosmos {
             }
         }
         /// <summary>
-        /// Returned in insertion order. Replacing a box through the indexer does not change this
-        /// array, because boxvals still holds the earlier object.
+        /// Returned in insertion order. A box replaced through the indexer keeps its place.
         /// </summary>
         public BoxInfo[] GetBoxInfos()  {
 
@@ -51,8 +50,9 @@ namespace Syvetix.Cosmos {
                 return (BoxInfo) boxInfos[key];
             }
             set {
-                // Updates the keyed table only. Adding a new key this way raises Count without
-                // adding to boxvals, and CopyTo then leaves trailing nulls in GetBoxInfos.
+                // A new key is added at the end of boxvals; an existing one is replaced in place.
+                int at = boxvals.IndexOf(boxInfos[key]);
+                if (at == -1) boxvals.Add(value); else boxvals[at] = value;
                 boxInfos[key] = value;
             }
         }
@@ -103,7 +103,7 @@ namespace Syvetix.Cosmos {
         private string GetVendorName() {
             if (boxInfos["VendorName"] == null) return vendorname;
             string vname = ((BoxInfo) boxInfos["VendorName"]).val;
-            if (vname == null)
+            if (vname == null && boxInfos["VendorName2"] != null)
                 vname = ((BoxInfo) boxInfos["VendorName2"]).val;
             return vname;
         }
@@ -155,7 +155,9 @@ namespace Syvetix.Cosmos {
             if (boxInfos["vZip"] != null)
                 return ((BoxInfo) boxInfos["vZip"]).val;
             if (boxInfos["eAddress1"] != null)
-                return ParseZip(((BoxInfo) boxInfos["eAddress1"]).val,((BoxInfo) boxInfos["eAddress2"]).val,((BoxInfo) boxInfos["eAddress3"]).val);
+                return ParseZip(((BoxInfo) boxInfos["eAddress1"]).val,
+                    boxInfos["eAddress2"] == null ? null : ((BoxInfo) boxInfos["eAddress2"]).val,
+                    boxInfos["eAddress3"] == null ? null : ((BoxInfo) boxInfos["eAddress3"]).val);
             return zip;
         }
         private string GetCompanyName() {

@@ -345,9 +345,7 @@ namespace Syvetix.Cosmos
 				// service. It does not change for forms served from either cache.
 				mf = (Metafile) Metafile.FromStream(memstreamresult);
 
-				// The stream is closed right after parsing the metafile. Later use of mf relies on
-				// the data having been fully read by then.
-				memstreamresult.Close();
+				// Like memstream above, memstreamresult stays open for the life of the metafile.
 				// The service bytes are encrypted before writing, so the on-disk copy is in the
 				// same form the File.Exists branch above decrypts.
 				byte[] encryptedBytesResult = Utils.EncryptBytes(wfbresult,"FORM_KEY_PLACEHOLDER");
@@ -368,6 +366,7 @@ namespace Syvetix.Cosmos
 
 		void LoadMeta(string filename,string metadir)
 		{
+			this.metadir = metadir;
 			LoadMeta(filename,100);
 		}
 
@@ -1124,7 +1123,8 @@ namespace Syvetix.Cosmos
 			// Boxes more than 20 units tall have their text pushed down 10.
 			if(p.Y - pTemp.Y > 20) pDraw.Y += 10;
 			SolidBrush sb  = new SolidBrush(System.Drawing.Color.Black);
-			grfx.DrawString(toprint,new Font(FontFamily.GenericSansSerif,9),sb,pDraw);
+			using (Font f = new Font(FontFamily.GenericSansSerif,9))
+				grfx.DrawString(toprint,f,sb,pDraw);
 			sb.Dispose();
 		}
 
