@@ -343,10 +343,10 @@ namespace Syvetix
 		{
 			DateTime dt2 = new DateTime(1900, 1, 1);
 			// Dates on or before 1900-01-01, including DateTime.MinValue and DateMinValue, are
-			// written as SQL NULL. The literal uses the current culture's short date format.
+			// written as SQL NULL. The literal is month/day/year whatever the culture.
 			if (dt <= dt2)
 				return "NULL";
-			return "'" + dt.ToShortDateString() + "'";
+			return "'" + dt.ToString("MM/dd/yyyy", System.Globalization.CultureInfo.InvariantCulture) + "'";
 		}
 
 		public static string SqlPrepWithTime(DateTime dt)
@@ -354,7 +354,7 @@ namespace Syvetix
 			DateTime dt2 = new DateTime(1900, 1, 1);
 			if (dt <= dt2)
 				return "NULL";
-			return "'" + dt.ToString() + "'";
+			return "'" + dt.ToString(System.Globalization.CultureInfo.InvariantCulture) + "'";
 		}
 
 		public static string SqlPrep(bool b)
@@ -406,7 +406,7 @@ namespace Syvetix
 		{ return i.ToString(); }
 
 		public static string SqlPrep(decimal d)
-		{ return d.ToString(); }
+		{ return d.ToString(System.Globalization.CultureInfo.InvariantCulture); }
 
 		/// <summary>
 		/// Pretty intuitive; if the variable is null, then we return DBNull

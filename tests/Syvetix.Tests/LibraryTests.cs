@@ -6,6 +6,7 @@ using System.Net;
 using System.Reflection;
 using System.Threading;
 using Microsoft.Win32;
+using Syvetix;
 using Syvetix.CollectionsEx;
 using Syvetix.DorteLio;
 using Xunit;
@@ -87,6 +88,7 @@ public class LibraryTests
 			Assert.Equal(2.35m, MathUtils.Round(2.345m, 2));
 			Assert.Equal(2.33m, MathUtils.Round(2.3349m, 2));
 			Assert.Equal(-2.35m, MathUtils.Round(-2.345m, 2));
+			Assert.Equal("1234.5 '04/15/2024'", SqlUtils.SqlPrep(1234.5m) + " " + SqlUtils.SqlPrep(new DateTime(2024, 4, 15)));
 		}
 		finally { Thread.CurrentThread.CurrentCulture = was; }
 		MathUtils.AddressInfo a = MathUtils.ParseAddress("12 Main St,Suite 4,Apt 2,Springfield,IL 62704-1234");
