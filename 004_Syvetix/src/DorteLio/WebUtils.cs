@@ -91,7 +91,6 @@ namespace Syvetix.DorteLio
       WebInfoPage wip = new WebInfoPage (url,title);
       wip.RedirectWaitForComplete (url,title);
       wip.Print ();
-      wip.Dispose ();
     }
   }
 }
