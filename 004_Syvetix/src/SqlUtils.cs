@@ -2063,40 +2063,45 @@ namespace Syvetix
 			DataTable retDT = new DataTable();
 
 			GSSqlDataReader sdr = (GSSqlDataReader)scom.ExecuteReader();
-
-			string colName;
-
-			int iCount = 0;
-			for (iCount = 0; iCount < sdr.FieldCount; iCount ++)
+			try
 			{
-				colName = sdr.GetName(iCount);
-				// Duplicate column names get a trailing dot until unique, because DataTable column
-				// names must be distinct. Three columns named "ID" become "ID", "ID." and "ID..".
-				while (retDT.Columns.Contains(colName))
-					colName = colName + ".";
-				DataColumn dc = new DataColumn(colName, sdr.GetFieldType(iCount));
-				retDT.Columns.Add(dc);
-			}
 
-			// Rows from later result sets are poured into the columns of the first set by
-			// position. Sets with a different shape or types can throw or be coerced.
-			do
-				while (sdr.Read())
+				string colName;
+
+				int iCount = 0;
+				for (iCount = 0; iCount < sdr.FieldCount; iCount ++)
 				{
-					DataRow aRow = retDT.NewRow();
-					for (int i = 0; i < sdr.FieldCount; i ++)
-					{
-						sdr.GetFieldType(i);
-						// DBNull values are stored as they come, so consumers of the table must
-						// handle DBNull.
-						aRow[i] = sdr[i];
-					}
-					retDT.Rows.Add(aRow);
+					colName = sdr.GetName(iCount);
+					// Duplicate column names get a trailing dot until unique, because DataTable column
+					// names must be distinct. Three columns named "ID" become "ID", "ID." and "ID..".
+					while (retDT.Columns.Contains(colName))
+						colName = colName + ".";
+					DataColumn dc = new DataColumn(colName, sdr.GetFieldType(iCount));
+					retDT.Columns.Add(dc);
 				}
-			while (sdr.NextResult());
 
-
-			sdr.Close();
+				// Rows from later result sets are poured into the columns of the first set by
+				// position. Sets with a different shape or types can throw or be coerced.
+				do
+					while (sdr.Read())
+					{
+						DataRow aRow = retDT.NewRow();
+						for (int i = 0; i < sdr.FieldCount; i ++)
+						{
+							sdr.GetFieldType(i);
+							// DBNull values are stored as they come, so consumers of the table must
+							// handle DBNull.
+							aRow[i] = sdr[i];
+						}
+						retDT.Rows.Add(aRow);
+					}
+				while (sdr.NextResult());
+			}
+			finally
+			{
+				// Closed even when a row cannot be filled, so the connection stays usable.
+				sdr.Close();
+			}
 			return retDT;
 		}
 	}
