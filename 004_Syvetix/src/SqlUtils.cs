@@ -2065,7 +2065,6 @@ namespace Syvetix
 			GSSqlDataReader sdr = (GSSqlDataReader)scom.ExecuteReader();
 			try
 			{
-
 				string colName;
 
 				int iCount = 0;

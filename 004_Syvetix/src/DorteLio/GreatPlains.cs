@@ -4,7 +4,6 @@ using System.Text;
 using System.Data;
 using System.Data.SqlClient;
 using System.Data.SqlTypes;
-using System.Globalization;
 using System.Reflection;
 using System.Security.Cryptography;
 using System.IO;
@@ -293,8 +292,8 @@ namespace Syvetix.DorteLio {
 					prog.Maximum += sql2;
 					prog.Maximum += sql3;
 					sqlCmd.CommandText = "SELECT COUNT(CHEKDATE) FROM UPR30100 HIST " +
-						"INNER JOIN UPR00100 EMP ON EMP.EMPLOYID = HIST.EMPLOYID WHERE HIST.CHEKDATE BETWEEN '" +
-						begDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' AND '" + endDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "'";
+						"INNER JOIN UPR00100 EMP ON EMP.EMPLOYID = HIST.EMPLOYID WHERE HIST.CHEKDATE BETWEEN " +
+						SqlUtils.SqlPrep(begDate) + " AND " + SqlUtils.SqlPrep(endDate);
 					if (department != null) {
 						if (department != "") {
 							if (useLocationNotDepartment) {
@@ -410,7 +409,7 @@ namespace Syvetix.DorteLio {
 						+ "INNER JOIN UPR00100 EMP ON HIST.EMPLOYID = EMP.EMPLOYID "
 						+ "WHERE HIST.PAYROLCD = BEN.BENEFIT "
 						+ "AND HIST.YEAR1 = " + year.ToString() + " "
-						+ "AND HIST.CHEKDATE BETWEEN '" + begDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' AND '" + endDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' "
+						+ "AND HIST.CHEKDATE BETWEEN " + SqlUtils.SqlPrep(begDate) + " AND " + SqlUtils.SqlPrep(endDate) + " "
 						+ "AND HIST.PYRLRTYP = 3 AND (BEN.SBJTFDTX = 1 OR BEN.W2BXNMBR = 1)";
 					if (department != null) {
 						if (department != "") {
@@ -438,7 +437,7 @@ namespace Syvetix.DorteLio {
 						+ "INNER JOIN UPR00100 EMP ON HIST.EMPLOYID = EMP.EMPLOYID "
 						+ "WHERE HIST.PAYROLCD = DED.DEDUCTON "
 						+ "AND HIST.YEAR1 = " + year.ToString() + " "
-						+ "AND HIST.CHEKDATE BETWEEN '" + begDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' AND '" + endDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' "
+						+ "AND HIST.CHEKDATE BETWEEN " + SqlUtils.SqlPrep(begDate) + " AND " + SqlUtils.SqlPrep(endDate) + " "
 						+ "AND HIST.PYRLRTYP = 2 AND DED.SFRFEDTX = 1";
 					if (department != null) {
 						if (department != "") {
@@ -468,7 +467,7 @@ namespace Syvetix.DorteLio {
 						+ "INNER JOIN UPR00100 EMP ON HIST.EMPLOYID = EMP.EMPLOYID "
 						+ "WHERE HIST.PAYROLCD = PT.PAYRCORD "
 						+ "AND HIST.YEAR1 = " + year.ToString() + " "
-						+ "AND HIST.CHEKDATE BETWEEN '" + begDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' AND '" + endDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' "
+						+ "AND HIST.CHEKDATE BETWEEN " + SqlUtils.SqlPrep(begDate) + " AND " + SqlUtils.SqlPrep(endDate) + " "
 						+ "AND HIST.PAYADVNC = 0 AND HIST.PYRLRTYP = 1 AND PT.PAYTYPE = 13";
 					if (department != null) {
 						if (department != "") {
@@ -493,8 +492,7 @@ namespace Syvetix.DorteLio {
 					// returns data per day instead of combined
 					sqlCmd.CommandText = "SELECT CHEKDATE, SUM(FDWDGPRN + (FICAMWPR * 2) + (FCASWPR * 2) + Uncollected_FICASS_TaxP + Uncollected_FICAMed_TaxP - ADEICPMT) AS [TAX LIABILITY] FROM UPR30100 HIST "
 						+ "INNER JOIN UPR00100 EMP ON EMP.EMPLOYID = HIST.EMPLOYID "
-						+ "WHERE HIST.CHEKDATE BETWEEN '" + begDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) + "' AND '" + endDate.ToString("MM/dd/yyyy", CultureInfo.InvariantCulture) +
-						"'";
+						+ "WHERE HIST.CHEKDATE BETWEEN " + SqlUtils.SqlPrep(begDate) + " AND " + SqlUtils.SqlPrep(endDate);
 					if (department != null) {
 						if (department != "") {
 							if (useLocationNotDepartment) {
