@@ -163,9 +163,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 
 		public override void WizSetupPage(NavigationDirection nd)
 		{
-			// The wizard's shared state is typed as WizardState; the cast through object relies on
-			// the wizard having been given a T4State.
-			this.state = (T4State) (object) base.State;
+			this.state = (T4State) base.State;
 			DisplayButtons = WizardButtonSets.StandardButtonsWithFinish;
 				
 			try
@@ -253,9 +251,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 					gsf = null;
 					try
 					{	
-						int i = 0;
 						gsf = GSFCreator.CreateGSF( xmlBytes, "T4", state.Year, "", state.RegKey, state.TheirID, state.CompanyName );
-						i.ToString();
 					}
 					catch ( Exception error )
 					{

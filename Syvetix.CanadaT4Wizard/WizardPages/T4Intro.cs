@@ -152,7 +152,7 @@ namespace Syvetix.CanadaT4Wizard.WizardPages
 
 		public override void WizSetupPage(NavigationDirection nd)
 		{
-			this.state = (T4State) (object) base.State;
+			this.state = (T4State) base.State;
 			// The three radio buttons are restored from the state kept when the user last left
 			// this page.
 			this.rbCreate.Checked = state.CreateT4s;
