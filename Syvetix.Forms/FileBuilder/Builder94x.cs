@@ -29,9 +29,9 @@ namespace Syvetix.FileBuilder {
 			try {
 				svr = new MagNETService();
 				if (!fromXML)
-					specXSL = svr.GetSecureSpec(( (int)type == (int)Type94x.Nine41 ? Form941 : Form940 ), "SPEC_SERVICE_KEY");
+					specXSL = svr.GetSecureSpec(( type == Type94x.Nine41 ? Form941 : Form940 ), "SPEC_SERVICE_KEY");
 				else
-					specXSL = svr.GetSecureFormSpec(( (int)type == (int)Type94x.Nine41 ? Form941toGSF : Form940toGSF ), "SPEC_SERVICE_KEY");
+					specXSL = svr.GetSecureFormSpec(( type == Type94x.Nine41 ? Form941toGSF : Form940toGSF ), "SPEC_SERVICE_KEY");
 				if (specXSL == null)
 					throw new Exception("The spec service sent no spec.");
 			} catch (Exception ex) {
@@ -454,7 +454,7 @@ namespace Syvetix.FileBuilder {
 						{
 							Logger.WriteToLog("Checking State Code / Multi-State Indicator");
 							bool anyblanks = false;
-							bool anyBadVals = true;
+							bool allLetters = true;
 							string stateCode = string.Empty;
 
 							for ( int j = 1; j < 3; j++ ) {
@@ -462,7 +462,7 @@ namespace Syvetix.FileBuilder {
 								match = company.SelectSingleNode(nodeQuery, gsfNamespace);
 								if ( match != null && match.InnerText.Length > 0 ) {
 									if ( !Char.IsLetter(match.InnerText[0]) )
-										anyBadVals = false;
+										allLetters = false;
 									stateCode += match.InnerText[0];
 								} else
 									anyblanks = true;
@@ -475,7 +475,7 @@ namespace Syvetix.FileBuilder {
 									storeMessages( new ErrorMsg("error", compName, "1", "1a", "TaxingStateCode", "Taxing State Code present and MultiState Employer Indicator Checked, Taxing State Code should be blank.") );
 									numErrors++;
 								}
-							} else if ( stateCode.Length != 2 || anyblanks || !anyBadVals ) {
+							} else if ( stateCode.Length != 2 || anyblanks || !allLetters ) {
 								storeMessages( new ErrorMsg("error", compName, "1", "1a", "TaxingStateCode", "Taxing State Code is missing or has invalid digits.") );
 								numErrors++;
 							} else if ( !IsValidStateCode(stateCode) ) {
@@ -515,7 +515,7 @@ namespace Syvetix.FileBuilder {
 							annual = company.SelectSingleNode(".//FormBox[@BoxID='TotalAnnualLiability']");
 							eight = company.SelectSingleNode(".//FormBox[@BoxID='FUTATaxAfterAdjustments']");
 
-							decimal sum, archAnnual, eigthVal;
+							decimal sum, archAnnual, eighthVal;
 							sum = 0;
 							try { sum += decimal.Parse(q1.InnerText); } catch { }
 							try { sum += decimal.Parse(q2.InnerText); } catch { }
@@ -523,14 +523,14 @@ namespace Syvetix.FileBuilder {
 							try { sum += decimal.Parse(q4.InnerText); } catch { }
 							archAnnual = 0;
 							try { archAnnual = decimal.Parse(annual.InnerText); } catch { }
-							eigthVal = 0;
-							try { eigthVal = decimal.Parse(eight.InnerText); } catch { }
+							eighthVal = 0;
+							try { eighthVal = decimal.Parse(eight.InnerText); } catch { }
 
 							if ( sum != archAnnual ) {
 								storeMessages(new ErrorMsg("error", compName, "2", "17", "TotalAnnualLiability", "Total Annual Liability does not match the sum of all Quarterly Liabilities"));
 								numErrors++;
 							}
-							if ( archAnnual != eigthVal ) {
+							if ( archAnnual != eighthVal ) {
 								storeMessages(new ErrorMsg("error", compName, "1", "12", "FUTATaxAfterAdjustments", "FUTA Tax After Adjustments does not match Total Annual Liability from page 2"));
 								numErrors++;
 							}
@@ -587,20 +587,20 @@ namespace Syvetix.FileBuilder {
 							Logger.WriteToLog("Checking for Malformed/Blank EINs");
 							string ein = string.Empty;
 							bool anyBlanks = false;
-							bool anyBadVals = true;
+							bool allDigits = true;
 							for ( int j = 1; j <= 9; j++ ) {
 								string xpath = ".//FormBox[@BoxID='EIN" + j.ToString() + "']";
 								XmlNode mtch = company.SelectSingleNode(xpath, gsfNamespace);
 
 								if ( mtch != null && mtch.InnerText.Length > 0 ) {
 									if ( !Char.IsDigit(mtch.InnerText[0]) )
-										anyBadVals = false;
+										allDigits = false;
 									ein += mtch.InnerText[0];
 								} else
 									anyBlanks = true;
 							}
 
-							if ( ein.Length != 9 || anyBlanks || !anyBadVals ) {
+							if ( ein.Length != 9 || anyBlanks || !allDigits ) {
 								storeMessages( new ErrorMsg("error", compName, "1", "", "EIN1", "EIN has missing or invalid digits") );
 								numErrors++;
 							}
@@ -649,7 +649,7 @@ namespace Syvetix.FileBuilder {
 						#region State code validation
 						{
 							bool anyblanks = false;
-							bool anyBadStateVals = true;
+							bool allLetters = true;
 							string stateCode = string.Empty;
 
 							for ( int j = 1; j < 3; j++ ) {
@@ -657,13 +657,13 @@ namespace Syvetix.FileBuilder {
 								XmlNode matchState = company.SelectSingleNode(nodeQuery, gsfNamespace);
 								if ( matchState != null && matchState.InnerText.Length > 0 ) {
 									if ( !Char.IsLetter(matchState.InnerText[0]) )
-										anyBadStateVals = false;
+										allLetters = false;
 									stateCode += matchState.InnerText[0];
 								} else
 									anyblanks = true;
 							}
 
-							if ( stateCode.Length != 2 || anyblanks || !anyBadStateVals ) {
+							if ( stateCode.Length != 2 || anyblanks || !allLetters ) {
 								storeMessages( new ErrorMsg("error", compName, "2", "14", "DepositStatecode2", "Deposit State Code has missing or invalid digits.") );
 								numErrors++;
 							} else if ( !IsValidStateCode(stateCode) ) {
@@ -683,20 +683,20 @@ namespace Syvetix.FileBuilder {
 
 						string ein = string.Empty;
 						bool anyBlanks = false;
-						bool anyBadVals = true;
+						bool allDigits = true;
 						for ( int j = 1; j <= 9; j++ ) {
 							string xpath = ".//FormBox[@BoxID='EIN" + j.ToString() + "']";
 							XmlNode mtch = company.SelectSingleNode(xpath, gsfNamespace);
 
 							if ( mtch != null && mtch.InnerText.Length > 0 ) {
 								if ( !Char.IsDigit(mtch.InnerText[0]) )
-									anyBadVals = false;
+									allDigits = false;
 								ein += mtch.InnerText[0];
 							} else
 								anyBlanks = true;
 						}
 
-						if ( ein.Length != 9 || anyBlanks || !anyBadVals ) {
+						if ( ein.Length != 9 || anyBlanks || !allDigits ) {
 							storeMessages( new ErrorMsg("error", compName, "1", "", "EIN1", "EIN has missing or invalid digits") );
 							numErrors++;
 						}
@@ -830,20 +830,20 @@ namespace Syvetix.FileBuilder {
 							// Check for valid ein and match with page 1
 							string ein3 = string.Empty;
 							bool anyBlanks3 = false;
-							bool anyBadVals3 = true;
+							bool allDigits3 = true;
 							for ( int j = 1; j <= 9; j++ ) {
 								string xpath = ".//FormBox[@BoxID='EIN" + j.ToString() + "-3']";
 								XmlNode mtch = company.SelectSingleNode(xpath, gsfNamespace);
 
 								if ( mtch != null && mtch.InnerText.Length > 0 ) {
 									if ( !Char.IsDigit(mtch.InnerText[0]) )
-										anyBadVals3 = false;
+										allDigits3 = false;
 									ein3 += mtch.InnerText[0];
 								} else
 									anyBlanks3 = true;
 							}
 
-							if ( ein3.Length != 9 || anyBlanks3 || !anyBadVals3 ) {
+							if ( ein3.Length != 9 || anyBlanks3 || !allDigits3 ) {
 								storeMessages( new ErrorMsg("error", compName, "3", "0", "EINB", "Schedule B EIN has missing or invalid digits") );
 								numErrors++;
 							}
@@ -1267,8 +1267,8 @@ namespace Syvetix.FileBuilder {
 			if ( val.IndexOf("  ") != -1 )
 				return false;
 
-			foreach ( char whar in val.ToCharArray() ) {
-				if ( !(Char.IsDigit(whar) || Char.IsLetter(whar) || Char.IsWhiteSpace(whar)) )
+			foreach ( char ch in val.ToCharArray() ) {
+				if ( !(Char.IsDigit(ch) || Char.IsLetter(ch) || Char.IsWhiteSpace(ch)) )
 					return false;
 			}
 
