@@ -197,10 +197,6 @@ namespace Syvetix.Cosmos
 				return;
 			}
 			boxinf.val = ifb.GetValue().ToString();
-			if(boxinf.val == "G" && boxinf.boxid.StartsWith("StateW"))
-			{
-				string svobj = boxinf.ToString();
-			}
 		}
 
 		public Metafile MF
@@ -324,9 +320,9 @@ namespace Syvetix.Cosmos
 					MemoryStream memstream = new MemoryStream(encryptedBytes);
 					// Image.FromStream needs its stream to stay open for the life of the image, so
 					// memstream is not closed here.
-					Image tempetafile = Image.FromStream(memstream);
-					metacache.Add(filename,tempetafile);
-					return (Image)tempetafile;
+					Image img = Image.FromStream(memstream);
+					metacache.Add(filename,img);
+					return img;
 				}
 
 				// Reached only when the file is neither in memory nor on disk.
@@ -360,7 +356,7 @@ namespace Syvetix.Cosmos
 				catch{}
 				metacache.Add(filename,mf);
 			
-				return (Image) mf;
+				return mf;
 			}
 		}
 
@@ -699,8 +695,6 @@ namespace Syvetix.Cosmos
 
 		public void OnBoxWheel( object sender , MouseEventArgs mea )
 		{
-			int nValue = -mea.Delta*SystemInformation.MouseWheelScrollLines/120;
-			
 		}
 
 		/// <summary>
@@ -970,10 +964,8 @@ namespace Syvetix.Cosmos
 				ppea.MarginBounds.Height); 
 
 
-			Rectangle r = new Rectangle(0,0,im.Width,im.Height);
 			if(printMF)
 			{
-				Bitmap b= new Bitmap(im,new Size(fillRelativeTo.Width,fillRelativeTo.Height));
 				grfx.DrawImage(im,fillRelativeTo);
 			}
 			if(printBoxes)

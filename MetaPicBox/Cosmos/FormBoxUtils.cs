@@ -296,7 +296,7 @@ namespace Syvetix.Cosmos
                     }
                     else
                     {
-                        FontCache.Add(new Font("Arial", (float)i));
+                        FontCache.Add(new Font("Arial", i));
                     }
                 }
             }
@@ -328,7 +328,7 @@ namespace Syvetix.Cosmos
                     }
                     else
                     {
-                        FontCache.Add(new Font("Arial", (float)i));
+                        FontCache.Add(new Font("Arial", i));
                     }
                 }
             }
@@ -347,19 +347,18 @@ namespace Syvetix.Cosmos
             }
             
             SizeF s = g.MeasureString(text, largefont);
-            double smallratio = (double)boxsize.Height / (double)s.Height;
+            double smallratio = boxsize.Height / (double)s.Height;
 
-            double tgt = smallratio;
             // Point size scales with box height; for example, text 14 pixels high at 8 points in a
             // 21-pixel box gives 8 * 1.5 = 12, so the 12-point font.
-            double fgt = ((double)largefont.Size) * tgt;
+            double scaledSize = largefont.Size * smallratio;
 
-            if (fgt == 0)
+            if (scaledSize == 0)
             {
                 return (largefont);
             }
 
-            int fsize = (int)Math.Floor(fgt);
+            int fsize = (int)Math.Floor(scaledSize);
             
             // Sizes of 20 points or more are capped at the largest cached font, 19 points.
             if (fsize >= FontCache.Count)
