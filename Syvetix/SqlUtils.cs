@@ -448,15 +448,15 @@ namespace Syvetix
 				// Unboxing requires the exact boxed type, so each type is tested before being
 				// cast.
 				if (val is double) return (decimal)(double)val;
-				if (val is int) return (decimal)(int)val;
-				if (val is short) return (decimal)(short)val;
+				if (val is int) return (int)val;
+				if (val is short) return (short)val;
 				if (val is string)
 				{
 					decimal d = 0;
 					if (MathUtils.TryDecimal(val as string, out d)) return d;
 					else return 0;
 				}
-				if (val is short) return (decimal)(short)val;
+				if (val is short) return (short)val;
 				// Any other type goes through its text form, e.g. a long or a float. A failure is
 				// handled by the catch block below.
 				return Decimal.Parse(val.ToString());
@@ -1602,7 +1602,7 @@ namespace Syvetix
 							first2 = false;
 
 							// this is so much faster than inserting each cell individually.
-							Range r = (Range)worksheet.get_Range(worksheet.Cells[Row, 1], worksheet.Cells[Row, sdr.FieldCount]);
+							Range r = worksheet.get_Range(worksheet.Cells[Row, 1], worksheet.Cells[Row, sdr.FieldCount]);
 							r.Value = arr.ToArray();
 
 

@@ -128,7 +128,7 @@ namespace Syvetix.CollectionsEx
 			// keys appears twice.
 			foreach(string key in hash.Keys)
 			{
-				returnval.AddRange((System.Collections.ICollection)(System.Collections.ArrayList)hash[key]);
+				returnval.AddRange((System.Collections.ArrayList)hash[key]);
 			}
 			return returnval;
 		}

@@ -16,7 +16,7 @@ namespace Syvetix.DorteLio
 
 		public static void WriteToLog(string message)
 		{
-			WriteToLog((System.Exception)null, message);
+			WriteToLog(null, message);
 		}
 		public static void WriteToLog(string message, System.Exception se)
 		{

@@ -150,7 +150,7 @@ namespace Syvetix.DorteLio.IO
         object val = ((Excel.Range)workSheet.Cells[xlNumRows,xlColStart]).Value2;
         if (val == null)
           break;
-        if (((string)val.ToString()).Trim () == string.Empty)
+        if (val.ToString().Trim () == string.Empty)
           break;
         ++xlNumRows;
       }
